@@ -1,0 +1,9 @@
+namespace App.Records
+{
+    /// <summary>
+    /// Amazon result of one product, keyed by ASIN.
+    /// </summary>
+    public class ProductRecord
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ヤフマルZ.Entity
+{
+    /// <summary>
+    /// Amazonの取得結果。ASINをキーに保持する。
+    /// </summary>
+    internal class AmazonResult
+    {
+    }
+}

@@ -1,0 +1,183 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using Xunit;
+using ヤフマルZ;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Runs the program in an application domain of its own, set up as the program runs: its base is
+/// the build folder and its configuration file a copy of ShopCompare.exe.config, so reading and
+/// saving settings go to that file. The window is made as Program makes it, and the test drives it
+/// through its controls. Message boxes and save dialogs are answered here, never left open.
+/// </summary>
+public class ProgramDriver : MarshalByRefObject
+{
+    Form1 form;
+    readonly Timer timer = new Timer { Interval = 50 };
+    readonly List<string> messages = new List<string>();
+    readonly Queue<DialogResult> answers = new Queue<DialogResult>();
+    string saveAs;
+    bool cancelRequested;
+    Form answeredDialog;
+
+    /// <summary>Writes a fresh copy of the program's config with the given settings.</summary>
+    public static string NewConfig(params (string key, string value)[] settings)
+    {
+        string dir = AppDomain.CurrentDomain.BaseDirectory;
+        XDocument config = XDocument.Load(Path.Combine(dir, "ShopCompare.exe.config"));
+        foreach (var (key, value) in settings)
+        {
+            config.Descendants("add").Single(a => (string)a.Attribute("key") == key).SetAttributeValue("value", value);
+        }
+        string path = Path.Combine(Path.GetTempPath(), "ShopCompare-" + Guid.NewGuid().ToString("N") + ".exe.config");
+        config.Save(path);
+        return path;
+    }
+
+    /// <summary>Starts the program with the given config file, in a new application domain.</summary>
+    public static ProgramDriver Start(string configFile)
+    {
+        var setup = new AppDomainSetup
+        {
+            ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+            ConfigurationFile = configFile,
+        };
+        AppDomain domain = AppDomain.CreateDomain("program-" + Guid.NewGuid().ToString("N"), null, setup);
+        var driver = (ProgramDriver)domain.CreateInstanceAndUnwrap(typeof(ProgramDriver).Assembly.FullName, typeof(ProgramDriver).FullName);
+        driver.Open();
+        return driver;
+    }
+
+    public override object InitializeLifetimeService() => null;
+
+    void Open()
+    {
+        form = new Form1();
+        timer.Tick += AnswerDialogs;
+        form.Show();
+        Application.DoEvents();
+    }
+
+    public void Close()
+    {
+        timer.Stop();
+        form.Dispose();
+    }
+
+    /// <summary>Every message box shown so far, as "caption: text".</summary>
+    public string[] Messages => messages.ToArray();
+
+    /// <summary>The next message boxes get these answers in turn; the others Yes or OK.</summary>
+    public void Answer(params DialogResult[] results)
+    {
+        foreach (DialogResult r in results) answers.Enqueue(r);
+    }
+
+    /// <summary>The next save dialog is answered with this path.</summary>
+    public void SaveAs(string path) => saveAs = path;
+
+    /// <summary>Clicks キャンセル as soon as a run shows it.</summary>
+    public void CancelWhenRunning() => cancelRequested = true;
+
+    T Field<T>(string name) => (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+
+    public string Text(string control) => Field<Control>(control).Text;
+
+    public bool Enabled(string control) => Field<Control>(control).Enabled;
+
+    public void Type(string control, string text) => Field<Control>(control).Text = text;
+
+    public void Choose(string comboBox, int index) => Field<ComboBox>(comboBox).SelectedIndex = index;
+
+    public void Check(string radioButton) => Field<RadioButton>(radioButton).Checked = true;
+
+    /// <summary>Brings the control's tab to the front and clicks it, as a user would.</summary>
+    public void Click(string button)
+    {
+        var b = Field<Button>(button);
+        for (Control c = b.Parent; c != null; c = c.Parent)
+        {
+            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+        }
+        Application.DoEvents();
+        timer.Start();
+        try
+        {
+            Assert.True(b.CanSelect, button + " cannot be clicked");
+            b.PerformClick();
+        }
+        finally
+        {
+            timer.Stop();
+        }
+    }
+
+    /// <summary>The rows of the results table that the grid shows, each cell as text.</summary>
+    public string[][] Rows()
+    {
+        DataTable table = Field<DataTable>("table");
+        return table.DefaultView.Cast<DataRowView>().Select(r => r.Row.ItemArray.Select(v => v.ToString()).ToArray()).ToArray();
+    }
+
+    /// <summary>The grid's cell of the given row and column name.</summary>
+    public string Cell(int row, string column) => Field<DataGridView>("dataGridView1").Rows[row].Cells[column].Value?.ToString();
+
+    /// <summary>Clicks the content of a grid cell, as a click on a link cell does.</summary>
+    public void ClickCell(int row, string column)
+    {
+        DataGridView grid = Field<DataGridView>("dataGridView1");
+        var args = new DataGridViewCellEventArgs(grid.Columns[column].Index, row);
+        typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { args });
+    }
+
+    /// <summary>Clicks the link of a link label.</summary>
+    public void ClickLink(string linkLabel)
+    {
+        LinkLabel label = Field<LinkLabel>(linkLabel);
+        var args = new LinkLabelLinkClickedEventArgs(label.Links[0]);
+        typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(label, new object[] { args });
+    }
+
+    void AnswerDialogs(object sender, EventArgs e)
+    {
+        Button cancel = Field<Button>("btn_Cancel");
+        if (cancelRequested && cancel.Visible && cancel.Enabled)
+        {
+            cancelRequested = false;
+            form.BeginInvoke((Action)cancel.PerformClick);
+        }
+        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+        {
+            Type type = open.GetType();
+            if (type.Name == "MessageBoxForm")
+            {
+                string text = (string)type.GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open);
+                messages.Add(open.Text + ": " + text);
+                var buttons = (MessageBoxButtons)type.GetField("msgbox_buttons", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open);
+                open.DialogResult = answers.Count > 0 ? answers.Dequeue() : buttons == MessageBoxButtons.YesNo ? DialogResult.Yes : DialogResult.OK;
+            }
+            else if (type.Name == "DialogForm" && open != answeredDialog)
+            {
+                // A save dialog: the file name is typed and 保存 clicked, or it is cancelled.
+                answeredDialog = open;
+                var dialog = type.GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(open);
+                if (saveAs == null)
+                {
+                    open.DialogResult = DialogResult.Cancel;
+                    continue;
+                }
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = saveAs;
+                saveAs = null;
+                var save = (Button)typeof(FileDialog).GetField("openSaveButton", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                form.BeginInvoke((Action)save.PerformClick);
+            }
+        }
+    }
+}
