@@ -1,9 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using Xunit;
@@ -59,6 +61,15 @@ public class ProgramDriver : MarshalByRefObject
 
     void Open()
     {
+        // Under Mono, the first use of System.Web's HttpRuntime (RestSharp's URL encoding reaches
+        // it) swaps in ASP.NET's configuration system, which in any application domain but the
+        // process's first finds no appSettings. The program runs in the first domain, where it
+        // does; here the swap is made at once and undone, so this domain reads its config as the
+        // program does.
+        FieldInfo system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+        object clientSystem = system.GetValue(null);
+        RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+        system.SetValue(null, clientSystem);
         form = new Form1();
         timer.Tick += AnswerDialogs;
         form.Show();

@@ -345,7 +345,7 @@ namespace ヤフマルZ
                         {
                             WebRequest httpWReq = WebRequest.Create(
         string.Format("" +
-        "https://shopping.yahooapis.jp/ShoppingWebService/V3/itemSearch?" +
+        ConfigurationManager.AppSettings["yahoo_api_url"] + "?" +
         "appid={0}&" +
         "seller_id={1}&" +
         "results={2}&" +
@@ -570,7 +570,7 @@ namespace ヤフマルZ
                             // One SP-API round per batch: catalog lookup, then batch offers, then
                             // one fee estimate per ASIN.
                             LoginWithAmazon lwa = new LoginWithAmazon();
-                            var client = new RestClient("https://sellingpartnerapi-fe.amazon.com");
+                            var client = new RestClient(ConfigurationManager.AppSettings["spapi_url"]);
                             int throttled = 0;
                             IRestRequest alwaysReq;
                             string catalog;
@@ -1101,28 +1101,29 @@ namespace ヤフマルZ
                                         this.dataGridView1.Columns[13].Width = 60;
                                         this.dataGridView1.Columns[14].Width = 60;
                                         // The link columns are unbound and are added once, on the
-                                        // first row. Rows are filled by itemCnt, which assumes
-                                        // grid rows follow table insertion order.
+                                        // first row, each to the grid before its link settings, which
+                                        // Mono applies to the grid's cells. Rows are filled by itemCnt,
+                                        // which assumes grid rows follow table insertion order.
                                         if (itemCnt == 0)
                                         {
                                             DataGridViewLinkColumn amazonPage = new DataGridViewLinkColumn();
                                             amazonPage.Name = "AmaozonページURL";
                                             amazonPage.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(amazonPage);
                                             amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
                                             amazonPage.TrackVisitedState = true;
-                                            this.dataGridView1.Columns.Add(amazonPage);
                                             amazonPage = new DataGridViewLinkColumn();
                                             amazonPage.Name = "Keepa";
                                             amazonPage.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(amazonPage);
                                             amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
                                             amazonPage.TrackVisitedState = true;
-                                            this.dataGridView1.Columns.Add(amazonPage);
                                             amazonPage = new DataGridViewLinkColumn();
                                             amazonPage.Name = "ヤフショ商品URL";
                                             amazonPage.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(amazonPage);
                                             amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
                                             amazonPage.TrackVisitedState = true;
-                                            this.dataGridView1.Columns.Add(amazonPage);
                                         }
                                         this.dataGridView1.Rows[itemCnt].Cells["AmaozonページURL"].Value = "https://www.amazon.co.jp/gp/product/" + asin;
                                         this.dataGridView1.Rows[itemCnt].Cells["Keepa"].Value = "https://keepa.com/#!product/5-" + asin;
