@@ -102,6 +102,28 @@ public class SearchTests : IClassFixture<ServerFixture>
     }
 
     [Fact]
+    public void CancelStopsTheRunAndGivesTheControlsBack()
+    {
+        ProgramDriver program = ProgramDriver.Start(server.Config());
+        try
+        {
+            program.Type("txt_ShopId", "sample-shop");
+            program.CancelWhenRunning();
+            program.Click("btn_Start");
+            Assert.Contains("確認: 中止しますか？", program.Messages);
+            Assert.StartsWith("正常終了: 中止しました。", program.Messages.Last());
+            Assert.DoesNotContain(program.Messages, m => m.Contains("完了しました"));
+            Assert.True(program.Enabled("btn_Start"));
+            Assert.True(program.Enabled("txt_ShopId"));
+            Assert.False(program.Enabled("btn_Cancel"));
+        }
+        finally
+        {
+            program.Close();
+        }
+    }
+
+    [Fact]
     public void RefusedYahooAppidOrAmazonTokenEndsTheRun()
     {
         ProgramDriver program = ProgramDriver.Start(server.Config(("yahoo_api_key", "wrong-appid")));

@@ -35,5 +35,5 @@ public class ServerFixture : IDisposable
         return ProgramDriver.NewConfig(pointed.Concat(settings).ToArray());
     }
 
-    public void Dispose() => server.Stop();
+    public virtual void Dispose() => server.Stop();
 }

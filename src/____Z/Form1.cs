@@ -1061,15 +1061,14 @@ namespace ヤフマルZ
 
                                         // Column order is relied on by index in both CSV exports
                                         // and in the filter. Two-part cells are joined with
-                                        // Environment.NewLine, and the exports split them back on
-                                        // "\r\n".
+                                        // "\r\n", which the exports and the filter split them on.
                                         this.table.Rows.Add(
-                                            janCode + System.Environment.NewLine + asin,
+                                            janCode + "\r\n" + asin,
                                             itemInfos.Attributes.ItemName[0].Value,
-                                            yahooItems.price_zeikomi + "円" + System.Environment.NewLine + yahooItems.price_zeinuki + "円",
-                                            result1 + System.Environment.NewLine + result2,
+                                            yahooItems.price_zeikomi + "円" + "\r\n" + yahooItems.price_zeinuki + "円",
+                                            result1 + "\r\n" + result2,
                                             yahooItems.shipping,
-                                            yahooItems.point + System.Environment.NewLine + result4,
+                                            yahooItems.point + "\r\n" + result4,
                                             result5,
                                             yahooItems.stock,
                                             yahooItems.condition,
@@ -1248,7 +1247,7 @@ namespace ヤフマルZ
             if ((this.dataGridView1.Columns[e.ColumnIndex].Name == "Keepa") || (this.dataGridView1.Columns[e.ColumnIndex].Name == "ヤフショ商品URL") || (this.dataGridView1.Columns[e.ColumnIndex].Name == "AmaozonページURL"))
             {
                 //リンクが入っているセルの値はlinkに入っているのでそのまま開始する
-                Process.Start(this.dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
+                OpenUrl(this.dataGridView1.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
             }
         }
 
@@ -1611,7 +1610,23 @@ namespace ヤフマルZ
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            Process.Start("https://sellercentral.amazon.co.jp/apps/authorize/consent?application_id=YOUR_SPAPI_APPLICATION_ID");
+            OpenUrl("https://sellercentral.amazon.co.jp/apps/authorize/consent?application_id=YOUR_SPAPI_APPLICATION_ID");
+        }
+
+        /// <summary>
+        /// URLを既定のアプリで開く。Monoは URL を開くアプリを起動しないため、Windows 以外では
+        /// xdg-open に渡す(# 以降が切れないよう引用符で囲む)。
+        /// </summary>
+        private static void OpenUrl(string url)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                Process.Start("xdg-open", "\"" + url + "\"");
+            }
+            else
+            {
+                Process.Start(url);
+            }
         }
     }
 }
