@@ -81,12 +81,14 @@ public class SearchTests : IClassFixture<ServerFixture>
             program.Click("btn_Start");
             Assert.Equal(new[] { "4900000000035" }, Jans(program));
 
-            // 無料 and an exclusion keyword.
+            // 無料 and an exclusion keyword; with 含めない the Yahoo points stay out of the profit.
             program.Choose("cmb_Stock", 0);
             program.Choose("cmb_Shipping", 1);
             program.Type("txt_JyogaiKeyword", "ケトル");
+            program.Check("radioButton2");
             program.Click("btn_Start");
             Assert.Equal(new[] { "4900000000011" }, Jans(program));
+            Assert.Equal("1332円", program.Rows()[0][13]);
 
             // 条件付無料: the search also returns free items, which are dropped; keywords are OR'ed.
             program.Choose("cmb_Shipping", 2);

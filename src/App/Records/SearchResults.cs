@@ -10,7 +10,7 @@ namespace App.Records
     public class SearchResults
     {
         [DataMember]
-        public List<SearchHit> hits = new List<SearchHit>();
+        public List<SearchHit> hits;
 
         [DataContract]
         public class SearchHit

@@ -11,7 +11,7 @@ namespace ヤフマルZ.API
     {
         // 検索結果の商品一覧
         [DataMember]
-        public List<Item> hits = new List<Item>();
+        public List<Item> hits;
 
         [DataContract]
         public class Item
