@@ -1,10 +1,12 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using ヤフマルZ.API;
 
 namespace App.Records
 {
     /// <summary>
-    /// The shopping item search reply, read by DataContractJsonSerializer.
+    /// The shopping item search reply, read by DataContractJsonSerializer; each hit has the
+    /// members of the current version's CYahooAPI.Item.
     /// </summary>
     [DataContract]
     public class SearchResults
@@ -13,47 +15,8 @@ namespace App.Records
         public List<SearchHit> hits;
 
         [DataContract]
-        public class SearchHit
+        public class SearchHit : CYahooAPI.Item
         {
-            [DataMember]
-            public string janCode;
-            [DataMember]
-            public string name;
-            [DataMember]
-            public string url;
-            [DataMember]
-            public bool inStock;
-            [DataMember]
-            public string condition;
-            [DataMember]
-            public int price;
-            [DataMember]
-            public PriceLabel priceLabel;
-            [DataMember]
-            public Point point;
-            [DataMember]
-            public Shipping shipping;
-        }
-
-        [DataContract]
-        public class PriceLabel
-        {
-            [DataMember]
-            public string taxable;
-        }
-
-        [DataContract]
-        public class Point
-        {
-            [DataMember]
-            public int amount;
-        }
-
-        [DataContract]
-        public class Shipping
-        {
-            [DataMember]
-            public string code;
         }
     }
 }
