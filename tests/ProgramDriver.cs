@@ -19,7 +19,7 @@ using ヤフマルZ;
 /// saving settings go to that file. The window is made as Program makes it, and the test drives it
 /// through its controls. Message boxes and save dialogs are answered here, never left open.
 /// </summary>
-public class ProgramDriver : MarshalByRefObject
+public class ProgramDriver : MarshalByRefObject, IDisposable
 {
     Form1 form;
     readonly Timer timer = new Timer { Interval = 50 };
@@ -76,7 +76,7 @@ public class ProgramDriver : MarshalByRefObject
         Application.DoEvents();
     }
 
-    public void Close()
+    public void Dispose()
     {
         timer.Stop();
         form.Dispose();

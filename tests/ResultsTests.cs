@@ -19,7 +19,7 @@ public class SearchedProgram : ServerFixture
 
     public override void Dispose()
     {
-        Program.Close();
+        Program.Dispose();
         base.Dispose();
     }
 }
@@ -66,9 +66,10 @@ public class ResultsTests : IClassFixture<SearchedProgram>
 
     static string[] ReadShiftJis(string path)
     {
+        Encoding shiftJis = Encoding.GetEncoding("Shift-JIS");
         byte[] bytes = File.ReadAllBytes(path);
-        Assert.Equal(bytes, Encoding.GetEncoding("Shift-JIS").GetBytes(Encoding.GetEncoding("Shift-JIS").GetString(bytes)));
-        return Encoding.GetEncoding("Shift-JIS").GetString(bytes).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(bytes, shiftJis.GetBytes(shiftJis.GetString(bytes)));
+        return shiftJis.GetString(bytes).Split(new[] { "\r\n", "\n" }, StringSplitOptions.RemoveEmptyEntries);
     }
 
     [Fact]

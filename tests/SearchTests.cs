@@ -15,8 +15,7 @@ public class SearchTests : IClassFixture<ServerFixture>
     [Fact]
     public void SearchFillsTheGridWithTheShopsItemsFoundOnAmazon()
     {
-        ProgramDriver program = ProgramDriver.Start(server.Config());
-        try
+        using (ProgramDriver program = ProgramDriver.Start(server.Config()))
         {
             program.Type("txt_ShopId", "sample-shop");
             program.Click("btn_Start");
@@ -62,17 +61,12 @@ public class SearchTests : IClassFixture<ServerFixture>
 
             Assert.True(program.Enabled("btn_Start"));
         }
-        finally
-        {
-            program.Close();
-        }
     }
 
     [Fact]
     public void StockShippingAndKeywordOptionsNarrowTheItems()
     {
-        ProgramDriver program = ProgramDriver.Start(server.Config());
-        try
+        using (ProgramDriver program = ProgramDriver.Start(server.Config()))
         {
             program.Type("txt_ShopId", "sample-shop");
 
@@ -97,17 +91,12 @@ public class SearchTests : IClassFixture<ServerFixture>
             program.Click("btn_Start");
             Assert.Equal(new[] { "4900000000028" }, Jans(program));
         }
-        finally
-        {
-            program.Close();
-        }
     }
 
     [Fact]
     public void CancelStopsTheRunAndGivesTheControlsBack()
     {
-        ProgramDriver program = ProgramDriver.Start(server.Config());
-        try
+        using (ProgramDriver program = ProgramDriver.Start(server.Config()))
         {
             program.Type("txt_ShopId", "sample-shop");
             program.CancelWhenRunning();
@@ -119,17 +108,12 @@ public class SearchTests : IClassFixture<ServerFixture>
             Assert.True(program.Enabled("txt_ShopId"));
             Assert.False(program.Enabled("btn_Cancel"));
         }
-        finally
-        {
-            program.Close();
-        }
     }
 
     [Fact]
     public void RefusedYahooAppidOrAmazonTokenEndsTheRun()
     {
-        ProgramDriver program = ProgramDriver.Start(server.Config(("yahoo_api_key", "wrong-appid")));
-        try
+        using (ProgramDriver program = ProgramDriver.Start(server.Config(("yahoo_api_key", "wrong-appid"))))
         {
             program.Type("txt_ShopId", "sample-shop");
             program.Click("btn_Start");
@@ -137,22 +121,13 @@ public class SearchTests : IClassFixture<ServerFixture>
             Assert.Empty(program.Rows());
             Assert.True(program.Enabled("btn_Start"));
         }
-        finally
-        {
-            program.Close();
-        }
 
-        program = ProgramDriver.Start(server.Config(("spapi_key", "wrong-token")));
-        try
+        using (ProgramDriver program = ProgramDriver.Start(server.Config(("spapi_key", "wrong-token"))))
         {
             program.Type("txt_ShopId", "sample-shop");
             program.Click("btn_Start");
             Assert.Contains(": Amazon-SPAPIアクセスエラー", program.Messages);
             Assert.Empty(program.Rows());
-        }
-        finally
-        {
-            program.Close();
         }
     }
 }

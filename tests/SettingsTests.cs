@@ -7,8 +7,7 @@ public class SettingsTests
     public void SaveWritesTheSettingsThatTheNextStartReads()
     {
         string config = ProgramDriver.NewConfig();
-        ProgramDriver program = ProgramDriver.Start(config);
-        try
+        using (ProgramDriver program = ProgramDriver.Start(config))
         {
             program.Type("txt_ApiKey", " app 2 ");
             program.Type("txt_SpApiKey", "token-2");
@@ -19,21 +18,12 @@ public class SettingsTests
             Assert.Equal("token-2", program.Text("txt_HidSpApiKey"));
             Assert.Equal("8", program.Text("txt_HidTax"));
         }
-        finally
-        {
-            program.Close();
-        }
 
-        program = ProgramDriver.Start(config);
-        try
+        using (ProgramDriver program = ProgramDriver.Start(config))
         {
             Assert.Equal("app2", program.Text("txt_ApiKey"));
             Assert.Equal("token-2", program.Text("txt_HidSpApiKey"));
             Assert.Equal("8", program.Text("txt_HidTax"));
-        }
-        finally
-        {
-            program.Close();
         }
     }
 
@@ -41,8 +31,7 @@ public class SettingsTests
     public void SaveRefusesAnEmptyFieldOrATaxThatIsNoWholeNumber()
     {
         string config = ProgramDriver.NewConfig(("yahoo_api_key", "app-1"), ("spapi_key", "token-1"));
-        ProgramDriver program = ProgramDriver.Start(config);
-        try
+        using (ProgramDriver program = ProgramDriver.Start(config))
         {
             program.Type("txt_SpApiKey", "");
             program.Click("btn_Save");
@@ -59,20 +48,11 @@ public class SettingsTests
             program.Click("btn_Save");
             Assert.Equal("10", program.Text("txt_HidTax"));
         }
-        finally
-        {
-            program.Close();
-        }
 
-        program = ProgramDriver.Start(config);
-        try
+        using (ProgramDriver program = ProgramDriver.Start(config))
         {
             Assert.Equal("token-1", program.Text("txt_SpApiKey"));
             Assert.Equal("10", program.Text("txt_Tax"));
-        }
-        finally
-        {
-            program.Close();
         }
     }
 }

@@ -7,8 +7,7 @@ public class StartTests
     public void StartLoadsTheSettingsAndTheCategoryLists()
     {
         string config = ProgramDriver.NewConfig(("yahoo_api_key", "app-1"), ("spapi_key", "token-1"), ("tax", "8"));
-        ProgramDriver program = ProgramDriver.Start(config);
-        try
+        using (ProgramDriver program = ProgramDriver.Start(config))
         {
             Assert.Equal("app-1", program.Text("txt_ApiKey"));
             Assert.Equal("app-1", program.Text("txt_HidApiKey"));
@@ -23,10 +22,6 @@ public class StartTests
                 Assert.All(lines, line => Assert.Matches("^[0-9]+,[^,]+$", line));
             }
             Assert.Equal("1階層", program.Text("cmb_CategoryLevel"));
-        }
-        finally
-        {
-            program.Close();
         }
     }
 }
