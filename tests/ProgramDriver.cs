@@ -82,6 +82,12 @@ public class ProgramDriver : MarshalByRefObject, IDisposable
         form.Dispose();
     }
 
+    /// <summary>Closes the window, as its close button does.</summary>
+    public void Close() => form.Close();
+
+    /// <summary>Whether the window is gone: closed, or ended by an unhandled exception.</summary>
+    public bool Closed => form.IsDisposed;
+
     /// <summary>Every message box shown so far, as "caption: text".</summary>
     public string[] Messages => messages.ToArray();
 
@@ -139,6 +145,16 @@ public class ProgramDriver : MarshalByRefObject, IDisposable
 
     /// <summary>The grid's cell of the given row and column name.</summary>
     public string Cell(int row, string column) => Field<DataGridView>("dataGridView1").Rows[row].Cells[column].Value?.ToString();
+
+    /// <summary>Drags the grid's horizontal scroll bar to its end, as a user does, and paints it.</summary>
+    public void ScrollToLastColumn()
+    {
+        DataGridView grid = Field<DataGridView>("dataGridView1");
+        var bar = (ScrollBar)typeof(DataGridView).GetProperty("HorizontalScrollBar", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(grid);
+        bar.Value = bar.Maximum;
+        typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Maximum) });
+        grid.Refresh();
+    }
 
     /// <summary>Clicks the content of a grid cell, as a click on a link cell does.</summary>
     public void ClickCell(int row, string column)

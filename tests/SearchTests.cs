@@ -60,6 +60,12 @@ public class SearchTests : IClassFixture<ServerFixture>
             Assert.Equal(new[] { "サイズ情報なし", "800位", "家電 / 非家電", "1198円", "781円", "13%" }, kettle.Skip(9).Take(6));
 
             Assert.True(program.Enabled("btn_Start"));
+
+            // Run again after the grid was scrolled to its last column: the same rows.
+            program.ScrollToLastColumn();
+            program.Click("btn_Start");
+            Assert.Equal(rows, program.Rows());
+            Assert.False(program.Closed);
         }
     }
 

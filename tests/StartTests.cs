@@ -24,4 +24,14 @@ public class StartTests
             Assert.Equal("1階層", program.Text("cmb_CategoryLevel"));
         }
     }
+
+    [Fact]
+    public void ClosingTheWindowEndsTheProgram()
+    {
+        using (ProgramDriver program = ProgramDriver.Start(ProgramDriver.NewConfig()))
+        {
+            program.Close();
+            Assert.True(program.Closed);
+        }
+    }
 }

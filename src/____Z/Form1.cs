@@ -194,6 +194,12 @@ namespace ヤフマルZ
             DateTime nowDate = new DateTime();
             //処理開始時刻を記録する
             startTime = System.DateTime.Now;
+            // Mono's grid keeps its first scrolled column across Columns.Clear() and then paints
+            // columns that are gone; moving the current cell to the first column scrolls back.
+            if (this.dataGridView1.Rows.Count > 0)
+            {
+                this.dataGridView1.CurrentCell = this.dataGridView1[0, 0];
+            }
             this.dataGridView1.DataSource = null;
             this.dataGridView1.Columns.Clear();
             this.table = new DataTable("Table");
@@ -1604,8 +1610,12 @@ namespace ヤフマルZ
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing this form exits the whole application.
-            Application.Exit();
+            // Closing this form exits the whole application. Mono's Application.Exit raises
+            // FormClosing again (ApplicationExitCall), which must not exit once more.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+            {
+                Application.Exit();
+            }
         }
 
         private void linkLabel1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
