@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Starts the program against the stand-in Yahoo search and SP-API server (stubs/server) on this
-# machine: builds what is missing, starts the server on 127.0.0.1 with stubs/data.json, points
+# machine: builds what has changed, starts the server on 127.0.0.1 with stubs/data.json, points
 # yahoo_api_url and spapi_url of the built exe's config at it, runs the program with Mono, and
 # stops the server when the window closes. PORT sets the port (default 8765).
 set -euo pipefail
@@ -8,8 +8,8 @@ cd "$(dirname "$0")/.."
 port=${PORT:-8765}
 exe=src/bin/Debug/net48/ShopCompare.exe
 server=stubs/server/bin/Debug/net48/StubServer.exe
-[ -f "$exe" ] || dotnet build src/ShopCompare.csproj
-[ -f "$server" ] || dotnet build stubs/server/StubServer.csproj
+dotnet build src/ShopCompare.csproj
+dotnet build stubs/server/StubServer.csproj
 mono "$server" "$port" stubs/data.json &
 pid=$!
 trap 'kill $pid' EXIT
