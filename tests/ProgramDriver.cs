@@ -28,6 +28,7 @@ public class ProgramDriver : MarshalByRefObject, IDisposable
     string saveAs;
     bool cancelRequested;
     Form answeredDialog;
+    static AppDomain lastDomain;
 
     /// <summary>Writes a fresh copy of the program's config with the given settings.</summary>
     public static string NewConfig(params (string key, string value)[] settings)
@@ -43,15 +44,20 @@ public class ProgramDriver : MarshalByRefObject, IDisposable
         return path;
     }
 
-    /// <summary>Starts the program with the given config file, in a new application domain.</summary>
+    /// <summary>
+    /// Starts the program with the given config file, in a new application domain. The domain of
+    /// the program before it is unloaded first: under Mono, a new domain's start crashed the test
+    /// host now and then while the earlier domains stayed, with their timers and threads.
+    /// </summary>
     public static ProgramDriver Start(string configFile)
     {
+        if (lastDomain != null) AppDomain.Unload(lastDomain);
         var setup = new AppDomainSetup
         {
             ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
             ConfigurationFile = configFile,
         };
-        AppDomain domain = AppDomain.CreateDomain("program-" + Guid.NewGuid().ToString("N"), null, setup);
+        AppDomain domain = lastDomain = AppDomain.CreateDomain("program-" + Guid.NewGuid().ToString("N"), null, setup);
         var driver = (ProgramDriver)domain.CreateInstanceAndUnwrap(typeof(ProgramDriver).Assembly.FullName, typeof(ProgramDriver).FullName);
         driver.Open();
         return driver;
