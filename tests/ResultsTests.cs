@@ -88,7 +88,7 @@ public class ResultsTests : IClassFixture<SearchedProgram>
         string[] lines = ReadShiftJis(Path.Combine(dir, "items.csv"));
         Assert.Equal("JAN,ASIN,商品名,ヤフショ価格(税込),ヤフショ価格(税抜),Amazon価格,Amazon送料,ヤフショ配送情報,ヤフショポイント,Amazonポイント,新品総出品者数,ヤフショ在庫,ヤフショ商品状態,サイズ,Amazonランキング,Amazonカテゴリ,手数料,利益額,利益率(%),AmazonURL,KeepaURL,ヤフショURL", lines[0]);
         Assert.Equal("4900000000028,B000SAMP02,\"ドリップコーヒー モカ\",1078,980,1200,300,条件付き送料無料,9,0,3,あり,新品,標準商品３,5400,食品・飲料・お酒,620,-489,-41,https://www.amazon.co.jp/gp/product/B000SAMP02,https://keepa.com/#!product/5-B000SAMP02,https://store.shopping.yahoo.co.jp/sample-shop/drip-mocha.html", lines[1]);
-        Assert.Equal("4900000000042,B000SAMP04,\"電気ケトル 1.0L ホワイト\",3980,3618,5980,0,送料無料,39,60,2,あり,新品,サイズ情報なし,800,家電 / 非家電,1198,781,13,https://www.amazon.co.jp/gp/product/B000SAMP04,https://keepa.com/#!product/5-B000SAMP04,https://store.shopping.yahoo.co.jp/sample-shop/kettle10.html", lines[2]);
+        Assert.Equal("4900000000042,B000SAMP04,\"電気ケトル 1.0L ホワイト\",3980,3618,5980,0,送料無料,39,60,2,あり,中古,サイズ情報なし,800,家電 / 非家電,1198,781,13,https://www.amazon.co.jp/gp/product/B000SAMP04,https://keepa.com/#!product/5-B000SAMP04,https://store.shopping.yahoo.co.jp/sample-shop/kettle10.html", lines[2]);
         Assert.Equal(3, lines.Length);
 
         // A cancelled save dialog writes nothing.

@@ -48,16 +48,16 @@ public class SearchTests : IClassFixture<ServerFixture>
             Assert.Equal("条件付き送料無料", coffee[4]);
             Assert.Equal(new[] { "3人", "あり", "新品", "標準商品３", "5400位", "食品・飲料・お酒", "620円", "-489円", "-41%" }, coffee.Skip(6).Take(9));
 
-            // Amazon cheaper than Yahoo: no fees, loss = 1485 - 2000 - 20 points; no sales rank.
+            // Amazon cheaper than Yahoo: no fees, loss = 1485 - 2000 + 20 Yahoo points; no sales rank.
             string[] vitamin = rows[2];
             Assert.Equal(new[] { "2000円", "1818円" }, Lines(vitamin[2]));
             Assert.Equal("送料有料", vitamin[4]);
-            Assert.Equal(new[] { "8人", "なし", "新品", "標準商品２", "ランキング外", "", "-", "-535円", "-36%" }, vitamin.Skip(6).Take(9));
+            Assert.Equal(new[] { "8人", "なし", "新品", "標準商品２", "ランキング外", "", "-", "-495円", "-33%" }, vitamin.Skip(6).Take(9));
             Assert.Equal("0", vitamin[17]);
 
-            // No package dimensions.
+            // Used, and no package dimensions.
             string[] kettle = rows[3];
-            Assert.Equal(new[] { "サイズ情報なし", "800位", "家電 / 非家電", "1198円", "781円", "13%" }, kettle.Skip(9).Take(6));
+            Assert.Equal(new[] { "中古", "サイズ情報なし", "800位", "家電 / 非家電", "1198円", "781円", "13%" }, kettle.Skip(8).Take(7));
 
             Assert.True(program.Enabled("btn_Start"));
 
@@ -70,7 +70,7 @@ public class SearchTests : IClassFixture<ServerFixture>
     }
 
     [Fact]
-    public void StockShippingAndKeywordOptionsNarrowTheItems()
+    public void StockShippingConditionAndKeywordOptionsNarrowTheItems()
     {
         using (ProgramDriver program = ProgramDriver.Start(server.Config()))
         {
@@ -96,6 +96,16 @@ public class SearchTests : IClassFixture<ServerFixture>
             program.Type("txt_Keyword", "コーヒー　チョコ");
             program.Click("btn_Start");
             Assert.Equal(new[] { "4900000000028" }, Jans(program));
+
+            // 新品 and 中古 keep the items of that condition.
+            program.Choose("cmb_Shipping", 0);
+            program.Type("txt_Keyword", "");
+            program.Choose("cmb_Condition", 1);
+            program.Click("btn_Start");
+            Assert.Equal(new[] { "4900000000011", "4900000000028", "4900000000035" }, Jans(program));
+            program.Choose("cmb_Condition", 2);
+            program.Click("btn_Start");
+            Assert.Equal(new[] { "4900000000042" }, Jans(program));
         }
     }
 
@@ -117,7 +127,7 @@ public class SearchTests : IClassFixture<ServerFixture>
     }
 
     [Fact]
-    public void RefusedYahooAppidOrAmazonTokenEndsTheRun()
+    public void RefusedYahooAppidOrAmazonTokenOrAFailedRequestEndsTheRun()
     {
         using (ProgramDriver program = ProgramDriver.Start(server.Config(("yahoo_api_key", "wrong-appid"))))
         {
@@ -134,6 +144,16 @@ public class SearchTests : IClassFixture<ServerFixture>
             program.Click("btn_Start");
             Assert.Contains(": Amazon-SPAPIアクセスエラー", program.Messages);
             Assert.Empty(program.Rows());
+        }
+
+        // No Yahoo server answers: the error is shown and the run ends.
+        using (ProgramDriver program = ProgramDriver.Start(server.Config(("yahoo_api_url", "http://127.0.0.1:1/ShoppingWebService/V3/itemSearch"))))
+        {
+            program.Type("txt_ShopId", "sample-shop");
+            program.Click("btn_Start");
+            Assert.Contains(program.Messages, m => m.Contains("onnect"));
+            Assert.Empty(program.Rows());
+            Assert.True(program.Enabled("btn_Start"));
         }
     }
 }

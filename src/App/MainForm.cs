@@ -333,8 +333,9 @@ namespace App
             string ApplicationName = StringDecoder.Decode("");
             string ApplicationVersion = StringDecoder.Decode("");
             string MarketPlaceId = StringDecoder.Decode("");
-            string SellerId = this.sellerIdTextBox.Text.Trim();
-            string simpleName = this.authTokenTextBox.Text.Trim();
+            string SellerId = this.sellerIdValueTextBox.Text.Trim();
+            string simpleName = this.authTokenValueTextBox.Text.Trim();
+            bool finished = false;
             try
             {
                 int start = 0;
@@ -421,7 +422,7 @@ namespace App
                                 MessageBox.Show(ex.Message + StringDecoder.Decode(""));
                                 return;
                             }
-                            continue;
+                            throw;
                         }
                         SearchResults searchResults = new SearchResults();
                         using (webResponse)
@@ -462,10 +463,10 @@ namespace App
                                     continue;
                                 if (this.conditionComboBox.SelectedIndex == 1)
                                 {
-                                    if (hit.condition != StringDecoder.Decode("3"))
+                                    if (hit.condition != StringDecoder.Decode("mŧɶ"))
                                         continue;
                                 }
-                                else if (this.shippingComboBox.SelectedIndex == 2 && hit.shipping.code != StringDecoder.Decode("2"))
+                                else if (this.conditionComboBox.SelectedIndex == 2 && hit.condition == StringDecoder.Decode("mŧɶ"))
                                     continue;
                                 bool matched = false;
                                 if (!string.IsNullOrEmpty(this.includeWordsTextBox.Text))
@@ -559,7 +560,7 @@ namespace App
                         foreach (string newJanCode in newJanCodes)
                         {
                             idList.Id.Add(newJanCode);
-                            if (idList.Id.Count != 5)
+                            if (idList.Id.Count != 5 && newJanCode != newJanCodes[newJanCodes.Count - 1])
                                 continue;
                             ProductLookupService lookupService = new ProductLookupService();
                             Dictionary<string, PriceBreakdown> products = new Dictionary<string, PriceBreakdown>();
@@ -571,6 +572,10 @@ namespace App
                             {
                                 Thread.Sleep(2000);
                                 continue;
+                            }
+                            finally
+                            {
+                                idList = new IdListType();
                             }
                             if (products.Count == 0)
                             {
@@ -739,10 +744,10 @@ namespace App
                                         Console.WriteLine(StringDecoder.Decode("]ŉɏ̸С") + ex.XML);
                                         Console.WriteLine(StringDecoder.Decode("") + (ex.ResponseHeaderMetadata == null ? (string)null : ex.ResponseHeaderMetadata.ToString()));
                                     }
-                                    FeesEstimateResult result = feesEstimateResponse.GetMyFeesEstimateResult.FeesEstimateResultList.FeesEstimateResult[0];
+                                    FeesEstimateResult result = feesEstimateResponse?.GetMyFeesEstimateResult.FeesEstimateResultList.FeesEstimateResult[0];
                                     decimal referralFee = 0M;
                                     decimal fulfillmentFee = 0M;
-                                    if (result.FeesEstimate != null)
+                                    if (result?.FeesEstimate != null)
                                     {
                                         referralFee = result.FeesEstimate.FeeDetailList.FeeDetail[0].FinalFee.Amount;
                                         fulfillmentFee = result.FeesEstimate.FeeDetailList.FeeDetail[3].FinalFee.Amount;
@@ -767,7 +772,7 @@ namespace App
                                     {
                                         profit = (decimal.Parse(record.ThirdValue) - netPrice) * Decimal.MinusOne;
                                         if (this.includePointsRadioButton.Checked)
-                                            profit -= decimal.Parse(record.SixthValue);
+                                            profit += decimal.Parse(record.SixthValue);
                                     }
                                     decimal profitRate = profit / listingPrice * new Decimal(100);
                                     string priceText = listingPrice.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
@@ -786,7 +791,7 @@ namespace App
                                     decimal rank = 0M;
                                     if (product.SalesRankings.SalesRank.Count != 0)
                                         rank = product.SalesRankings.SalesRank[0].Rank;
-                                    string productCategoryId = product.SalesRankings.SalesRank[0].ProductCategoryId;
+                                    string productCategoryId = product.SalesRankings.SalesRank.Count != 0 ? product.SalesRankings.SalesRank[0].ProductCategoryId : string.Empty;
                                     string categoryName = string.Empty;
                                     string knownCategory = null;
                                     switch ((int)FnvHasher.ComputeHash(productCategoryId))
@@ -976,7 +981,6 @@ namespace App
                                     ++rowCount;
                                     this.countLabel.Text = rowCount.ToString() + StringDecoder.Decode("价");
                                     Application.DoEvents();
-                                    idList = new IdListType();
                                 }
                                 catch (Exception)
                                 {
@@ -993,6 +997,7 @@ namespace App
                     this.countLabel.Text = rowCount.ToString() + StringDecoder.Decode("价");
                     Application.DoEvents();
                 }
+                finished = true;
                 return;
             }
             catch (Exception ex)
@@ -1002,7 +1007,7 @@ namespace App
             }
             finally
             {
-                if (!this.stopRequested)
+                if (!this.stopRequested && finished)
                 {
                     endTime = DateTime.Now;
                     elapsedText = this.FormatElapsed(startTime, endTime);

@@ -230,12 +230,15 @@ namespace ヤフマルZ
             string amazonMarket = "A1VC38T7YXB528";
             string clientId = txt_SpApiKey.Text.Trim();
             string clientSecret = string.Empty;
+            // Set when the run reaches its end, so that a run ended by an error is not reported
+            // as completed.
+            bool finished = false;
 
             try
             {
                 int offsets = 0;
                 int itemCount = 0;
-                string clientSecretKey = this.txt_SpApiKey.Text;
+                string clientSecretKey = this.txt_HidSpApiKey.Text;
                 string apiKey = txt_HidApiKey.Text;
                 // Tax percent becomes a multiplier: "10" gives 1.10, so a taxed price of 1100
                 // yields 1000 without tax. Parsing throws on a non-numeric setting, and the outer
@@ -376,13 +379,14 @@ namespace ヤフマルZ
                                 return;
                             }
                             // On a 429, wait 2 seconds. Offsets is not advanced, so the same page
-                            // is requested again. Any other error also retries the same page, with
-                            // no wait.
+                            // is requested again. Any other error ends the run through the outer
+                            // catch, which shows it.
                             if (requestEx.Message.Contains("429"))
                             {
                                 System.Threading.Thread.Sleep(2000);
+                                continue;
                             }
-                            continue;
+                            throw;
                         }
                         CYahooAPI itemResponse = new CYahooAPI();
                         DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(CYahooAPI));
@@ -443,11 +447,11 @@ namespace ヤフマルZ
                                     }
                                     if (this.cmb_Condition.SelectedIndex == 1)
                                     {
-                                        if (cItem.condition != "2") continue;
+                                        if (cItem.condition != "new") continue;
                                     }
-                                    else if (this.cmb_Shipping.SelectedIndex == 2)
+                                    else if (this.cmb_Condition.SelectedIndex == 2)
                                     {
-                                        if (cItem.shipping.code != "3") continue;
+                                        if (cItem.condition == "new") continue;
                                     }
                                     // Keywords are OR'ed: an item is kept if its name contains any
                                     // one space-separated word. Full-width spaces count as
@@ -976,7 +980,7 @@ namespace ヤフマルZ
                                             kingaku = (decimal.Parse(yahooItems.price_zeikomi) - checkGaku) * -1;
                                             if (this.radioButton1.Checked)
                                             {
-                                                kingaku = kingaku - decimal.Parse(yahooItems.point);
+                                                kingaku = kingaku + decimal.Parse(yahooItems.point);
                                             }
                                         }
 
@@ -1177,6 +1181,7 @@ namespace ヤフマルZ
                     this.lbl_ItemCnt.Text = itemCnt.ToString() + "件";
                     System.Windows.Forms.Application.DoEvents();
                 }
+                finished = true;
             }
             catch (Exception ex)
             {
@@ -1186,7 +1191,7 @@ namespace ヤフマルZ
             finally
             {
                 //処理終了時間をmessageboxで表示
-                if (!this.canceled)
+                if (!this.canceled && finished)
                 {
                     //終了時刻を記録する
                     nowDate = System.DateTime.Now;

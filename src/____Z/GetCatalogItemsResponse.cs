@@ -120,10 +120,6 @@ namespace ヤフマルZ
             [JsonProperty("item_name")]
             public List<Brand> ItemName { get; set; }
 
-            /// <summary>
-            /// The value is bound as a long. A fractional price in the reply has no exact home in
-            /// this field.
-            /// </summary>
             [JsonProperty("list_price")]
             public List<ListPrice> ListPrice { get; set; }
 
@@ -239,11 +235,8 @@ namespace ヤフマルZ
             [JsonProperty("currency")]
             public string Currency { get; set; }
 
-            /// <summary>
-            /// Holds whole numbers only. See the note on ListPrice above.
-            /// </summary>
             [JsonProperty("value")]
-            public long Value { get; set; }
+            public decimal Value { get; set; }
 
             [JsonProperty("marketplace_id")]
             public string MarketplaceId { get; set; }

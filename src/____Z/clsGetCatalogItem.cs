@@ -215,17 +215,13 @@ namespace ヤフマルZ
         public string MarketplaceId { get; set; }
     }
 
-    /// <summary>
-    /// The price value is bound as a whole number, so fractional amounts have no exact home in this
-    /// field.
-    /// </summary>
     public class ListPrice
     {
         [JsonProperty("currency")]
         public string Currency { get; set; }
 
         [JsonProperty("value")]
-        public long Value { get; set; }
+        public decimal Value { get; set; }
 
         [JsonProperty("marketplace_id")]
         public string MarketplaceId { get; set; }

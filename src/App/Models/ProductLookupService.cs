@@ -94,7 +94,7 @@ namespace App.Models
                         }
                         else if (name == (StringDecoder.Decode("")))
                         {   //ブランドの時
-                            tmp[5] = v.InnerText.Remove(v.InnerText.Length - 4);
+                            tmp[5] = v.InnerText.Remove(Math.Max(0, v.InnerText.Length - 4));
                         }
                     }
                     item = new PriceBreakdown();
