@@ -151,7 +151,7 @@ public class SearchTests : IClassFixture<ServerFixture>
         {
             program.Type("txt_ShopId", "sample-shop");
             program.Click("btn_Start");
-            Assert.Contains(program.Messages, m => m.Contains("onnect"));
+            Assert.Contains(program.Messages, m => m.Contains("Connection refused"));
             Assert.Empty(program.Rows());
             Assert.True(program.Enabled("btn_Start"));
         }
