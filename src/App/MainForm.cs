@@ -587,52 +587,52 @@ namespace App
                             foreach (PriceBreakdown breakdown in products.Values)
                             {
                                 PriceSummary summary = new PriceSummary();
-                                if (breakdown.ig > breakdown.ih && breakdown.ig > breakdown.ii)
+                                if (breakdown.side1 > breakdown.side2 && breakdown.side1 > breakdown.side3)
                                 {
-                                    summary.hn = breakdown.ig;
-                                    if (breakdown.ih > breakdown.ii)
+                                    summary.size1 = breakdown.side1;
+                                    if (breakdown.side2 > breakdown.side3)
                                     {
-                                        summary.ho = breakdown.ih;
-                                        summary.hp = breakdown.ii;
+                                        summary.size2 = breakdown.side2;
+                                        summary.size3 = breakdown.side3;
                                     }
                                     else
                                     {
-                                        summary.ho = breakdown.ii;
-                                        summary.hp = breakdown.ih;
+                                        summary.size2 = breakdown.side3;
+                                        summary.size3 = breakdown.side2;
                                     }
                                 }
-                                else if (breakdown.ih > breakdown.ig && breakdown.ih > breakdown.ii)
+                                else if (breakdown.side2 > breakdown.side1 && breakdown.side2 > breakdown.side3)
                                 {
-                                    summary.hn = breakdown.ih;
-                                    if (breakdown.ig > breakdown.ii)
+                                    summary.size1 = breakdown.side2;
+                                    if (breakdown.side1 > breakdown.side3)
                                     {
-                                        summary.ho = breakdown.ig;
-                                        summary.hp = breakdown.ii;
+                                        summary.size2 = breakdown.side1;
+                                        summary.size3 = breakdown.side3;
                                     }
                                     else
                                     {
-                                        summary.ho = breakdown.ii;
-                                        summary.hp = breakdown.ig;
+                                        summary.size2 = breakdown.side3;
+                                        summary.size3 = breakdown.side1;
                                     }
                                 }
-                                else if (breakdown.ii > breakdown.ig && breakdown.ii > breakdown.ih)
+                                else if (breakdown.side3 > breakdown.side1 && breakdown.side3 > breakdown.side2)
                                 {
-                                    summary.hn = breakdown.ii;
-                                    if (breakdown.ig > breakdown.ih)
+                                    summary.size1 = breakdown.side3;
+                                    if (breakdown.side1 > breakdown.side2)
                                     {
-                                        summary.ho = breakdown.ig;
-                                        summary.hp = breakdown.ih;
+                                        summary.size2 = breakdown.side1;
+                                        summary.size3 = breakdown.side2;
                                     }
                                     else
                                     {
-                                        summary.ho = breakdown.ih;
-                                        summary.hp = breakdown.ig;
+                                        summary.size2 = breakdown.side2;
+                                        summary.size3 = breakdown.side1;
                                     }
                                 }
-                                asinListType.ASIN.Add(breakdown.ia);
-                                summary.hl = breakdown.ia;
-                                summary.hm = breakdown.ie;
-                                summaries.Add(breakdown.ia, summary);
+                                asinListType.ASIN.Add(breakdown.asin);
+                                summary.asin = breakdown.asin;
+                                summary.weight = breakdown.weight;
+                                summaries.Add(breakdown.asin, summary);
                             }
                             MarketplaceWebServiceProductsConfig productsConfig = new MarketplaceWebServiceProductsConfig();
                             productsConfig.ServiceURL = StringDecoder.Decode("");
@@ -663,10 +663,10 @@ namespace App
                                         return;
                                     }
                                     string asin = asinListType.ASIN[index];
-                                    string janCode = products[asin].ib;
+                                    string janCode = products[asin].jan;
                                     TextRecord record = this.recordsByJanCode[janCode];
                                     decimal listingPrice = 0M;
-                                    if (products[asin].id.Contains(StringDecoder.Decode("倊")) || products[asin].id.Contains(StringDecoder.Decode("ジ㇁㋉")) || products[asin].id.Contains(StringDecoder.Decode("Ö")) || products[asin].id.Contains(StringDecoder.Decode("y")) || products[asin].id.Contains(StringDecoder.Decode("Y")))
+                                    if (products[asin].title.Contains(StringDecoder.Decode("倊")) || products[asin].title.Contains(StringDecoder.Decode("ジ㇁㋉")) || products[asin].title.Contains(StringDecoder.Decode("Ö")) || products[asin].title.Contains(StringDecoder.Decode("y")) || products[asin].title.Contains(StringDecoder.Decode("Y")))
                                         continue;
                                     Product product = pricingForAsinResponse.GetCompetitivePricingForASINResult[index].Product;
                                     if (product == null)
@@ -678,33 +678,33 @@ namespace App
                                     if (summaries.Count != 0)
                                     {
                                         PriceSummary summary = summaries[asin];
-                                        if (summary.hn == 0M)
+                                        if (summary.size1 == 0M)
                                             sizeTier = StringDecoder.Decode("ゲㆢ㊿揁尲㕨㙖");
-                                        else if (summary.hn < 25M && summary.ho < 18M && summary.hp < 2M && summary.hm < 0.25M)
+                                        else if (summary.size1 < 25M && summary.size2 < 18M && summary.size3 < 2M && summary.weight < 0.25M)
                                             sizeTier = StringDecoder.Decode("尋嚈坄埀");
-                                        else if (summary.hn < 33M && summary.ho < 24M && summary.hp < 2.8M && summary.hm < Decimal.One)
+                                        else if (summary.size1 < 33M && summary.size2 < 24M && summary.size3 < 2.8M && summary.weight < Decimal.One)
                                             sizeTier = StringDecoder.Decode("");
-                                        else if (summary.hn + summary.ho + summary.hp < 60M && summary.hm < 2M && summary.hn < 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 60M && summary.weight < 2M && summary.size1 < 45M)
                                             sizeTier = StringDecoder.Decode("樜澒坅埃ﬓ");
-                                        else if (summary.hn + summary.ho + summary.hp < 80M && summary.hm < 5M && summary.hn < 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 80M && summary.weight < 5M && summary.size1 < 45M)
                                             sizeTier = StringDecoder.Decode("");
-                                        else if (summary.hn + summary.ho + summary.hp < 100M && summary.hm < 9M && summary.hn < 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 100M && summary.weight < 9M && summary.size1 < 45M)
                                             sizeTier = StringDecoder.Decode("樜澒坅埃ﬕ");
-                                        else if (summary.hn + summary.ho + summary.hp < 60M && summary.hm < 2M && summary.hn >= 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 60M && summary.weight < 2M && summary.size1 >= 45M)
                                             sizeTier = StringDecoder.Decode("");
-                                        else if (summary.hn + summary.ho + summary.hp < 80M && summary.hm < 5M && summary.hn >= 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 80M && summary.weight < 5M && summary.size1 >= 45M)
                                             sizeTier = StringDecoder.Decode("夢嚏坅埃ﬓ");
-                                        else if (summary.hn + summary.ho + summary.hp < 100M && summary.hm < 10M && summary.hn >= 45M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 100M && summary.weight < 10M && summary.size1 >= 45M)
                                             sizeTier = StringDecoder.Decode("");
-                                        else if (summary.hn + summary.ho + summary.hp < 120M && summary.hm < 15M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 120M && summary.weight < 15M)
                                             sizeTier = StringDecoder.Decode("夢嚏坅埃ﬕ");
-                                        else if (summary.hn + summary.ho + summary.hp < 140M && summary.hm < 20M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 140M && summary.weight < 20M)
                                             sizeTier = StringDecoder.Decode("夢嚏坅埃ﬔ");
-                                        else if (summary.hn + summary.ho + summary.hp < 160M && summary.hm < 25M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 160M && summary.weight < 25M)
                                             sizeTier = StringDecoder.Decode("夢嚏坅埃ﬗ");
-                                        else if (summary.hn + summary.ho + summary.hp < 180M && summary.hm < 30M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 180M && summary.weight < 30M)
                                             sizeTier = StringDecoder.Decode("夢嚏坅埃ﬖ");
-                                        else if (summary.hn + summary.ho + summary.hp < 200M && summary.hm < 40M)
+                                        else if (summary.size1 + summary.size2 + summary.size3 < 200M && summary.weight < 40M)
                                             sizeTier = StringDecoder.Decode("");
                                     }
                                     GetMyFeesEstimateRequest feesEstimateRequest = new GetMyFeesEstimateRequest();
@@ -924,7 +924,7 @@ namespace App
                                             categoryName = categories.ProductCategoryName;
                                         }
                                     }
-                                    this.resultTable.Rows.Add((object)(janCode + Environment.NewLine + asin), (object)products[asin].id, (object)(record.ThirdValue + StringDecoder.Decode("冇") + Environment.NewLine + record.FourthValue + StringDecoder.Decode("冇")), (object)(priceText + Environment.NewLine + shippingPriceText), (object)record.FifthValue, (object)(record.SixthValue + Environment.NewLine + pointText), (object)offerText, (object)record.SeventhValue, (object)record.EighthValue, (object)sizeTier, (object)rankText, (object)categoryName, (object)feeText, (object)profitText, (object)(Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$")), (object)record.NinthValue, (object)product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, (object)rank, (object)profit, (object)profitRate);
+                                    this.resultTable.Rows.Add((object)(janCode + Environment.NewLine + asin), (object)products[asin].title, (object)(record.ThirdValue + StringDecoder.Decode("冇") + Environment.NewLine + record.FourthValue + StringDecoder.Decode("冇")), (object)(priceText + Environment.NewLine + shippingPriceText), (object)record.FifthValue, (object)(record.SixthValue + Environment.NewLine + pointText), (object)offerText, (object)record.SeventhValue, (object)record.EighthValue, (object)sizeTier, (object)rankText, (object)categoryName, (object)feeText, (object)profitText, (object)(Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$")), (object)record.NinthValue, (object)product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, (object)rank, (object)profit, (object)profitRate);
                                     this.resultGrid.DataSource = (object)this.resultTable;
                                     this.resultGrid.Columns[1].Width = 300;
                                     this.resultGrid.Columns[2].Width = 110;

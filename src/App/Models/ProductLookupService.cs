@@ -99,22 +99,22 @@ namespace App.Models
                     }
                     item = new PriceBreakdown();
 
-                    item.id = (tmp[0]);
+                    item.title = (tmp[0]);
                     if (!String.IsNullOrEmpty(tmp[1]) && IsDecimal(tmp[1]))
-                        item.ie = decimal.Parse(tmp[1]);
+                        item.weight = decimal.Parse(tmp[1]);
                     if (!String.IsNullOrEmpty(tmp[2]) && IsDecimal(tmp[2]))
-                        item.ig = decimal.Parse(tmp[2]);
+                        item.side1 = decimal.Parse(tmp[2]);
                     if (!String.IsNullOrEmpty(tmp[3]) && IsDecimal(tmp[3]))
-                        item.ih = decimal.Parse(tmp[3]);
+                        item.side2 = decimal.Parse(tmp[3]);
                     if (!String.IsNullOrEmpty(tmp[4]) && IsDecimal(tmp[4]))
-                        item.ii = decimal.Parse(tmp[4]);
-                    item.ic = (tmp[5]);
+                        item.side3 = decimal.Parse(tmp[4]);
+                    item.brand = (tmp[5]);
 
-                    item.ia = (asin);
-                    item.ib = (idList.Id[i]);
+                    item.asin = (asin);
+                    item.jan = (idList.Id[i]);
 
-                    if(!dic.ContainsKey(item.ia))
-                        dic.Add(item.ia, item);
+                    if(!dic.ContainsKey(item.asin))
+                        dic.Add(item.asin, item);
                 }
             }
             return dic;

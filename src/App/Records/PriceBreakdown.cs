@@ -1,18 +1,18 @@
 namespace App.Records
 {
     /// <summary>
-    /// One catalog product: ia ASIN, ib JAN, ic brand, id title; ie weight (kg) and ig, ih, ii
-    /// package sides (cm), left 0 when the product gives none.
+    /// One catalog product: its ASIN, JAN, brand and title; weight (kg) and the three package
+    /// sides (cm) in the order the product gives them, left 0 when the product gives none.
     /// </summary>
     public class PriceBreakdown
     {
-        public string ia;
-        public string ib;
-        public string ic;
-        public string id;
-        public decimal ie;
-        public decimal ig;
-        public decimal ih;
-        public decimal ii;
+        public string asin;
+        public string jan;
+        public string brand;
+        public string title;
+        public decimal weight;
+        public decimal side1;
+        public decimal side2;
+        public decimal side3;
     }
 }
