@@ -511,8 +511,8 @@ namespace App
                                 string taxIncludedPrice = string.Empty;
                                 string taxExcludedPrice = string.Empty;
                                 TextRecord record = new TextRecord();
-                                record.FirstValue = hit.janCode;
-                                record.SecondValue = hit.name.Replace(StringDecoder.Decode("-"), StringDecoder.Decode("/"));
+                                record.JanCode = hit.janCode;
+                                record.Name = hit.name.Replace(StringDecoder.Decode("-"), StringDecoder.Decode("/"));
                                 if (hit.priceLabel.taxable != null)
                                 {
                                     if (bool.Parse(hit.priceLabel.taxable))
@@ -531,13 +531,13 @@ namespace App
                                     taxIncludedPrice = hit.price.ToString();
                                     taxExcludedPrice = Math.Round(hit.price / taxRate).ToString();
                                 }
-                                record.ThirdValue = taxIncludedPrice;
-                                record.FourthValue = taxExcludedPrice;
-                                record.FifthValue = shippingText;
-                                record.SixthValue = hit.point.amount.ToString();
-                                record.SeventhValue = stockText;
-                                record.EighthValue = conditionText;
-                                record.NinthValue = hit.url;
+                                record.TaxIncludedPrice = taxIncludedPrice;
+                                record.TaxExcludedPrice = taxExcludedPrice;
+                                record.Shipping = shippingText;
+                                record.Point = hit.point.amount.ToString();
+                                record.Stock = stockText;
+                                record.Condition = conditionText;
+                                record.Url = hit.url;
                                 this.records.Add(record);
                                 this.recordsByJanCode.Add(hit.janCode, record);
                                 newJanCodes.Add(hit.janCode);
@@ -762,17 +762,17 @@ namespace App
                                         pointValue = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.Points.PointsMonetaryValue.Amount;
                                     decimal profit = 0M;
                                     decimal netPrice = listingPrice - decimal.Parse(pointValue.ToString().Split(new char[1] { '.' })[0]);
-                                    if (netPrice - decimal.Parse(record.ThirdValue) > 0M)
+                                    if (netPrice - decimal.Parse(record.TaxIncludedPrice) > 0M)
                                     {
-                                        profit = netPrice - referralFee - fulfillmentFee - decimal.Parse(record.ThirdValue);
+                                        profit = netPrice - referralFee - fulfillmentFee - decimal.Parse(record.TaxIncludedPrice);
                                         if (this.includePointsRadioButton.Checked)
-                                            profit += decimal.Parse(record.SixthValue);
+                                            profit += decimal.Parse(record.Point);
                                     }
                                     else
                                     {
-                                        profit = (decimal.Parse(record.ThirdValue) - netPrice) * Decimal.MinusOne;
+                                        profit = (decimal.Parse(record.TaxIncludedPrice) - netPrice) * Decimal.MinusOne;
                                         if (this.includePointsRadioButton.Checked)
-                                            profit += decimal.Parse(record.SixthValue);
+                                            profit += decimal.Parse(record.Point);
                                     }
                                     decimal profitRate = profit / listingPrice * new Decimal(100);
                                     string priceText = listingPrice.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
@@ -785,7 +785,7 @@ namespace App
                                     else
                                         rankText = product.SalesRankings.SalesRank[0].Rank.ToString() + StringDecoder.Decode("佌");
                                     string feeText = StringDecoder.Decode(",");
-                                    if (netPrice - decimal.Parse(record.ThirdValue) > 0M)
+                                    if (netPrice - decimal.Parse(record.TaxIncludedPrice) > 0M)
                                         feeText = (referralFee + fulfillmentFee).ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
                                     string profitText = profit.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
                                     decimal rank = 0M;
@@ -924,7 +924,7 @@ namespace App
                                             categoryName = categories.ProductCategoryName;
                                         }
                                     }
-                                    this.resultTable.Rows.Add((object)(janCode + Environment.NewLine + asin), (object)products[asin].title, (object)(record.ThirdValue + StringDecoder.Decode("冇") + Environment.NewLine + record.FourthValue + StringDecoder.Decode("冇")), (object)(priceText + Environment.NewLine + shippingPriceText), (object)record.FifthValue, (object)(record.SixthValue + Environment.NewLine + pointText), (object)offerText, (object)record.SeventhValue, (object)record.EighthValue, (object)sizeTier, (object)rankText, (object)categoryName, (object)feeText, (object)profitText, (object)(Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$")), (object)record.NinthValue, (object)product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, (object)rank, (object)profit, (object)profitRate);
+                                    this.resultTable.Rows.Add((object)(janCode + Environment.NewLine + asin), (object)products[asin].title, (object)(record.TaxIncludedPrice + StringDecoder.Decode("冇") + Environment.NewLine + record.TaxExcludedPrice + StringDecoder.Decode("冇")), (object)(priceText + Environment.NewLine + shippingPriceText), (object)record.Shipping, (object)(record.Point + Environment.NewLine + pointText), (object)offerText, (object)record.Stock, (object)record.Condition, (object)sizeTier, (object)rankText, (object)categoryName, (object)feeText, (object)profitText, (object)(Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$")), (object)record.Url, (object)product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, (object)rank, (object)profit, (object)profitRate);
                                     this.resultGrid.DataSource = (object)this.resultTable;
                                     this.resultGrid.Columns[1].Width = 300;
                                     this.resultGrid.Columns[2].Width = 110;
@@ -961,7 +961,7 @@ namespace App
                                     }
                                     this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
                                     this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
-                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)record.NinthValue;
+                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)record.Url;
                                     this.resultGrid.Columns[StringDecoder.Decode("")].Visible = false;
                                     this.resultGrid.Columns[StringDecoder.Decode("絒ㆁ趶㍶焠悷勇竊姾巂訇湱")].Visible = false;
                                     this.resultGrid.Columns[StringDecoder.Decode("絎ㆅ趲㍲焤Պ٧ݨࡲ२੨㯬㳷㶮㻱㾱")].Visible = false;

@@ -6,15 +6,15 @@ namespace App
     /// </summary>
     internal class TextRecord
     {
-        public string FirstValue;
-        public string SecondValue;
-        public string ThirdValue;
-        public string FourthValue;
-        public string FifthValue;
-        public string SixthValue;
-        public string SeventhValue;
-        public string EighthValue;
-        public string NinthValue;
+        public string JanCode;
+        public string Name;
+        public string TaxIncludedPrice;
+        public string TaxExcludedPrice;
+        public string Shipping;
+        public string Point;
+        public string Stock;
+        public string Condition;
+        public string Url;
         /// <summary>
         /// Leaves all nine fields null.
         /// </summary>
