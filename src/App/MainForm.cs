@@ -162,47 +162,45 @@ namespace App
             this.resultGrid.AutoSizeRowsMode = DataGridViewAutoSizeRowsMode.None;
             this.resultGrid.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
-            this.stockComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.stockComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.stockComboBox.Items.Add((object)StringDecoder.Decode("とㅖ"));
-            this.shippingComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.shippingComboBox.Items.Add((object)StringDecoder.Decode("焣撘"));
-            this.shippingComboBox.Items.Add((object)StringDecoder.Decode("杤俲䳛爣憘"));
-            this.shippingComboBox.Items.Add((object)StringDecoder.Decode("朋撘"));
-            this.conditionComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.conditionComboBox.Items.Add((object)StringDecoder.Decode("斲嗀"));
-            this.conditionComboBox.Items.Add((object)StringDecoder.Decode("丯勥"));
-            this.firstListTextBox.Text.Split(new string[1]{
-                                Environment.NewLine}, StringSplitOptions.None);
-            this.listRangeComboBox.Items.Add((object)StringDecoder.Decode("2鞌幥"));
-            this.listRangeComboBox.Items.Add((object)StringDecoder.Decode("1鞌幥"));
-            this.listRangeComboBox.Items.Add((object)StringDecoder.Decode("0鞌幥"));
+            this.stockComboBox.Items.Add(StringDecoder.Decode(""));
+            this.stockComboBox.Items.Add(StringDecoder.Decode(""));
+            this.stockComboBox.Items.Add(StringDecoder.Decode("とㅖ"));
+            this.shippingComboBox.Items.Add(StringDecoder.Decode(""));
+            this.shippingComboBox.Items.Add(StringDecoder.Decode("焣撘"));
+            this.shippingComboBox.Items.Add(StringDecoder.Decode("杤俲䳛爣憘"));
+            this.shippingComboBox.Items.Add(StringDecoder.Decode("朋撘"));
+            this.conditionComboBox.Items.Add(StringDecoder.Decode(""));
+            this.conditionComboBox.Items.Add(StringDecoder.Decode("斲嗀"));
+            this.conditionComboBox.Items.Add(StringDecoder.Decode("丯勥"));
+            this.listRangeComboBox.Items.Add(StringDecoder.Decode("2鞌幥"));
+            this.listRangeComboBox.Items.Add(StringDecoder.Decode("1鞌幥"));
+            this.listRangeComboBox.Items.Add(StringDecoder.Decode("0鞌幥"));
             this.listRangeComboBox.SelectedIndex = 0;
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("札"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ベ㇠㋸㎻㓁㖮"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("GŔɅ"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("QŒ㊱㏾㓡"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("UŇ㊾㏗㓉"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ベㆺ㊵㏶偬誹汝兩"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("楿坩"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("斍挶卿㏼㒬㗐㚧㞺紪巀"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("Aōɚ廧啶"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ソ㇞㋾㏅"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("甫桪稒祳醏獹猪叀"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ウ㇒㋮㏪"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ソ㇡㊫㏨㓽"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("腖杀蠉"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ミ㇇㋋瘪僀"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode(""));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("ブ㇡㋿㏄㒢"));
-            this.categoryFilterComboBox.Items.Add((object)StringDecoder.Decode("飗嗆㋽鯷憝㗸㙈陓"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("札"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ベ㇠㋸㎻㓁㖮"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("GŔɅ"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("QŒ㊱㏾㓡"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("UŇ㊾㏗㓉"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ベㆺ㊵㏶偬誹汝兩"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("楿坩"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("斍挶卿㏼㒬㗐㚧㞺紪巀"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("Aōɚ廧啶"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ソ㇞㋾㏅"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("甫桪稒祳醏獹猪叀"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ウ㇒㋮㏪"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ソ㇡㊫㏨㓽"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("腖杀蠉"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ミ㇇㋋瘪僀"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode(""));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("ブ㇡㋿㏄㒢"));
+            this.categoryFilterComboBox.Items.Add(StringDecoder.Decode("飗嗆㋽鯷憝㗸㙈陓"));
             this.categoryFilterComboBox.SelectedIndex = 0;
             this.resultTable.Columns.Add(StringDecoder.Decode(""));
             this.resultTable.Columns.Add(StringDecoder.Decode("啅嗃嘌"));
@@ -296,10 +294,9 @@ namespace App
             this.listRangeComboBox.Enabled = false;
             this.includePointsRadioButton.Enabled = false;
             this.excludePointsRadioButton.Enabled = false;
-            DateTime startTime = new DateTime();
-            DateTime endTime = new DateTime();
-            startTime = DateTime.Now;
-            this.resultGrid.DataSource = (object)null;
+            DateTime startTime = DateTime.Now;
+            DateTime endTime;
+            this.resultGrid.DataSource = null;
             this.resultGrid.Columns.Clear();
             this.resultTable = new DataTable(StringDecoder.Decode("QťɡͮѤ"));
             this.resultTable.Columns.Add(StringDecoder.Decode(""));
@@ -334,34 +331,34 @@ namespace App
             string ApplicationVersion = StringDecoder.Decode("");
             string MarketPlaceId = StringDecoder.Decode("");
             string SellerId = this.sellerIdValueTextBox.Text.Trim();
-            string simpleName = this.authTokenValueTextBox.Text.Trim();
+            string authToken = this.authTokenValueTextBox.Text.Trim();
             bool finished = false;
             try
             {
                 int start = 0;
                 int page = 0;
                 string appId = this.appIdValueTextBox.Text;
-                decimal taxRate = Decimal.Parse(this.taxRateValueTextBox.Text) / new Decimal(100) + Decimal.One;
+                decimal taxRate = Decimal.Parse(this.taxRateValueTextBox.Text) / 100 + Decimal.One;
                 string sellerQuery = this.sellerTextBox.Text;
                 List<string> lines = new List<string>();
                 switch (this.listRangeComboBox.SelectedIndex)
                 {
                     case 0:
-                        foreach (string line in this.firstListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.firstListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
                         break;
                     case 1:
-                        foreach (string line in this.firstListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.firstListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
-                        foreach (string line in this.secondListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.secondListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
                         break;
                     case 2:
-                        foreach (string line in this.firstListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.firstListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
-                        foreach (string line in this.secondListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.secondListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
-                        foreach (string line in this.thirdListTextBox.Text.Split(new string[1] { Environment.NewLine }, StringSplitOptions.None))
+                        foreach (string line in this.thirdListTextBox.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                             lines.Add(line);
                         break;
                 }
@@ -377,8 +374,8 @@ namespace App
                 int rowCount = 0;
                 foreach (string target in targets)
                 {
-                    string categoryQuery = target.Split(new char[1] { ',' })[0];
-                    string targetName = target.Split(new char[1] { ',' })[1];
+                    string categoryQuery = target.Split(',')[0];
+                    string targetName = target.Split(',')[1];
                     this.countLabel.Text = rowCount.ToString() + StringDecoder.Decode("价");
                     this.statusLabel.Text = targetName + StringDecoder.Decode("");
                     Application.DoEvents();
@@ -386,7 +383,7 @@ namespace App
                     {
                         endTime = DateTime.Now;
                         elapsedText = this.FormatElapsed(startTime, endTime);
-                        MessageBox.Show((IWin32Window)this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        MessageBox.Show(this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         return;
                     }
                     page = 0;
@@ -424,7 +421,7 @@ namespace App
                             }
                             throw;
                         }
-                        SearchResults searchResults = new SearchResults();
+                        SearchResults searchResults;
                         using (webResponse)
                         using (Stream responseStream = webResponse.GetResponseStream())
                             searchResults = (SearchResults)new DataContractJsonSerializer(typeof(SearchResults)).ReadObject(responseStream);
@@ -471,7 +468,7 @@ namespace App
                                 bool matched = false;
                                 if (!string.IsNullOrEmpty(this.includeWordsTextBox.Text))
                                 {
-                                    string[] words = this.includeWordsTextBox.Text.Trim().Replace(StringDecoder.Decode("、"), StringDecoder.Decode("!")).Split(new char[1] { ' ' });
+                                    string[] words = this.includeWordsTextBox.Text.Trim().Replace(StringDecoder.Decode("、"), StringDecoder.Decode("!")).Split(' ');
                                     foreach (string word in words)
                                     {
                                         if (hit.name.Contains(word))
@@ -486,7 +483,7 @@ namespace App
                                 matched = false;
                                 if (!string.IsNullOrEmpty(this.excludeWordsTextBox.Text))
                                 {
-                                    string[] words = this.excludeWordsTextBox.Text.Trim().Replace(StringDecoder.Decode("、"), StringDecoder.Decode("!")).Split(new char[1] { ' ' });
+                                    string[] words = this.excludeWordsTextBox.Text.Trim().Replace(StringDecoder.Decode("、"), StringDecoder.Decode("!")).Split(' ');
                                     foreach (string word in words)
                                     {
                                         if (hit.name.Contains(word))
@@ -545,7 +542,7 @@ namespace App
                                 {
                                     endTime = DateTime.Now;
                                     elapsedText = this.FormatElapsed(startTime, endTime);
-                                    MessageBox.Show((IWin32Window)this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                    MessageBox.Show(this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                     return;
                                 }
                                 if (!seenJanCodes.Contains(hit.janCode))
@@ -563,10 +560,10 @@ namespace App
                             if (idList.Id.Count != 5 && newJanCode != newJanCodes[newJanCodes.Count - 1])
                                 continue;
                             ProductLookupService lookupService = new ProductLookupService();
-                            Dictionary<string, PriceBreakdown> products = new Dictionary<string, PriceBreakdown>();
+                            Dictionary<string, PriceBreakdown> products;
                             try
                             {
-                                products = lookupService.LookupProducts(idList, SellerId, simpleName);
+                                products = lookupService.LookupProducts(idList, SellerId, authToken);
                             }
                             catch (Exception)
                             {
@@ -641,7 +638,7 @@ namespace App
                             competitivePricingForAsin.SellerId = SellerId;
                             competitivePricingForAsin.ASINList = asinListType;
                             competitivePricingForAsin.MarketplaceId = MarketPlaceId;
-                            competitivePricingForAsin.MWSAuthToken = simpleName;
+                            competitivePricingForAsin.MWSAuthToken = authToken;
                             GetCompetitivePricingForASINResponse pricingForAsinResponse = null;
                             try
                             {
@@ -659,13 +656,12 @@ namespace App
                                     {
                                         endTime = DateTime.Now;
                                         elapsedText = this.FormatElapsed(startTime, endTime);
-                                        MessageBox.Show((IWin32Window)this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                        MessageBox.Show(this, StringDecoder.Decode("") + elapsedText, StringDecoder.Decode("歧弻罀䶇"), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                         return;
                                     }
                                     string asin = asinListType.ASIN[index];
                                     string janCode = products[asin].jan;
                                     TextRecord record = this.recordsByJanCode[janCode];
-                                    decimal listingPrice = 0M;
                                     if (products[asin].title.Contains(StringDecoder.Decode("倊")) || products[asin].title.Contains(StringDecoder.Decode("ジ㇁㋉")) || products[asin].title.Contains(StringDecoder.Decode("Ö")) || products[asin].title.Contains(StringDecoder.Decode("y")) || products[asin].title.Contains(StringDecoder.Decode("Y")))
                                         continue;
                                     Product product = pricingForAsinResponse.GetCompetitivePricingForASINResult[index].Product;
@@ -673,7 +669,7 @@ namespace App
                                         continue;
                                     if (product.CompetitivePricing.CompetitivePrices.CompetitivePrice.Count == 0)
                                         continue;
-                                    listingPrice = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.ListingPrice.Amount;
+                                    decimal listingPrice = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.ListingPrice.Amount;
                                     string sizeTier = string.Empty;
                                     if (summaries.Count != 0)
                                     {
@@ -682,7 +678,7 @@ namespace App
                                             sizeTier = StringDecoder.Decode("ゲㆢ㊿揁尲㕨㙖");
                                         else if (summary.size1 < 25M && summary.size2 < 18M && summary.size3 < 2M && summary.weight < 0.25M)
                                             sizeTier = StringDecoder.Decode("尋嚈坄埀");
-                                        else if (summary.size1 < 33M && summary.size2 < 24M && summary.size3 < 2.8M && summary.weight < Decimal.One)
+                                        else if (summary.size1 < 33M && summary.size2 < 24M && summary.size3 < 2.8M && summary.weight < 1M)
                                             sizeTier = StringDecoder.Decode("");
                                         else if (summary.size1 + summary.size2 + summary.size3 < 60M && summary.weight < 2M && summary.size1 < 45M)
                                             sizeTier = StringDecoder.Decode("樜澒坅埃ﬓ");
@@ -709,7 +705,7 @@ namespace App
                                     }
                                     GetMyFeesEstimateRequest feesEstimateRequest = new GetMyFeesEstimateRequest();
                                     feesEstimateRequest.SellerId = SellerId;
-                                    feesEstimateRequest.MWSAuthToken = simpleName;
+                                    feesEstimateRequest.MWSAuthToken = authToken;
                                     FeesEstimateRequestList estimateRequestList = new FeesEstimateRequestList();
                                     FeesEstimateRequest estimateRequest = new FeesEstimateRequest()
                                     {
@@ -742,11 +738,11 @@ namespace App
                                         Console.WriteLine(StringDecoder.Decode("") + ex.ErrorType);
                                         Console.WriteLine(StringDecoder.Decode("") + ex.RequestId);
                                         Console.WriteLine(StringDecoder.Decode("]ŉɏ̸С") + ex.XML);
-                                        Console.WriteLine(StringDecoder.Decode("") + (ex.ResponseHeaderMetadata == null ? (string)null : ex.ResponseHeaderMetadata.ToString()));
+                                        Console.WriteLine(StringDecoder.Decode("") + ex.ResponseHeaderMetadata?.ToString());
                                     }
                                     FeesEstimateResult result = feesEstimateResponse?.GetMyFeesEstimateResult.FeesEstimateResultList.FeesEstimateResult[0];
-                                    decimal referralFee = 0M;
-                                    decimal fulfillmentFee = 0M;
+                                    decimal referralFee;
+                                    decimal fulfillmentFee;
                                     if (result?.FeesEstimate != null)
                                     {
                                         referralFee = result.FeesEstimate.FeeDetailList.FeeDetail[0].FinalFee.Amount;
@@ -755,13 +751,13 @@ namespace App
                                     else
                                     {
                                         referralFee = listingPrice * 0.1M;
-                                        fulfillmentFee = new Decimal(400);
+                                        fulfillmentFee = 400;
                                     }
                                     decimal pointValue = 0M;
                                     if (product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.Points != null)
                                         pointValue = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.Points.PointsMonetaryValue.Amount;
-                                    decimal profit = 0M;
-                                    decimal netPrice = listingPrice - decimal.Parse(pointValue.ToString().Split(new char[1] { '.' })[0]);
+                                    decimal profit;
+                                    decimal netPrice = listingPrice - decimal.Parse(pointValue.ToString().Split('.')[0]);
                                     if (netPrice - decimal.Parse(record.TaxIncludedPrice) > 0M)
                                     {
                                         profit = netPrice - referralFee - fulfillmentFee - decimal.Parse(record.TaxIncludedPrice);
@@ -770,24 +766,24 @@ namespace App
                                     }
                                     else
                                     {
-                                        profit = (decimal.Parse(record.TaxIncludedPrice) - netPrice) * Decimal.MinusOne;
+                                        profit = (decimal.Parse(record.TaxIncludedPrice) - netPrice) * -1;
                                         if (this.includePointsRadioButton.Checked)
                                             profit += decimal.Parse(record.Point);
                                     }
-                                    decimal profitRate = profit / listingPrice * new Decimal(100);
-                                    string priceText = listingPrice.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
-                                    string shippingPriceText = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.Shipping.Amount.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
-                                    string pointText = pointValue.ToString().Split(new char[1] { '.' })[0];
+                                    decimal profitRate = profit / listingPrice * 100;
+                                    string priceText = listingPrice.ToString().Split('.')[0] + StringDecoder.Decode("冇");
+                                    string shippingPriceText = product.CompetitivePricing.CompetitivePrices.CompetitivePrice[0].Price.Shipping.Amount.ToString().Split('.')[0] + StringDecoder.Decode("冇");
+                                    string pointText = pointValue.ToString().Split('.')[0];
                                     string offerText = product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value.ToString() + StringDecoder.Decode("亻");
-                                    string rankText = string.Empty;
+                                    string rankText;
                                     if (product.SalesRankings.SalesRank.Count == 0)
                                         rankText = StringDecoder.Decode("ワㇶ㊩㏰㒲尗");
                                     else
                                         rankText = product.SalesRankings.SalesRank[0].Rank.ToString() + StringDecoder.Decode("佌");
                                     string feeText = StringDecoder.Decode(",");
                                     if (netPrice - decimal.Parse(record.TaxIncludedPrice) > 0M)
-                                        feeText = (referralFee + fulfillmentFee).ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
-                                    string profitText = profit.ToString().Split(new char[1] { '.' })[0] + StringDecoder.Decode("冇");
+                                        feeText = (referralFee + fulfillmentFee).ToString().Split('.')[0] + StringDecoder.Decode("冇");
+                                    string profitText = profit.ToString().Split('.')[0] + StringDecoder.Decode("冇");
                                     decimal rank = 0M;
                                     if (product.SalesRankings.SalesRank.Count != 0)
                                         rank = product.SalesRankings.SalesRank[0].Rank;
@@ -913,7 +909,7 @@ namespace App
                                         GetProductCategoriesForASINRequest categoryRequest = new GetProductCategoriesForASINRequest();
                                         categoryRequest.SellerId = SellerId;
                                         categoryRequest.MarketplaceId = MarketPlaceId;
-                                        categoryRequest.MWSAuthToken = simpleName;
+                                        categoryRequest.MWSAuthToken = authToken;
                                         categoryRequest.ASIN = asin;
                                         GetProductCategoriesForASINResponse productCategoriesForAsin = categoryClient.GetProductCategoriesForASIN(categoryRequest);
                                         if (productCategoriesForAsin.IsSetGetProductCategoriesForASINResult())
@@ -924,8 +920,8 @@ namespace App
                                             categoryName = categories.ProductCategoryName;
                                         }
                                     }
-                                    this.resultTable.Rows.Add((object)(janCode + Environment.NewLine + asin), (object)products[asin].title, (object)(record.TaxIncludedPrice + StringDecoder.Decode("冇") + Environment.NewLine + record.TaxExcludedPrice + StringDecoder.Decode("冇")), (object)(priceText + Environment.NewLine + shippingPriceText), (object)record.Shipping, (object)(record.Point + Environment.NewLine + pointText), (object)offerText, (object)record.Stock, (object)record.Condition, (object)sizeTier, (object)rankText, (object)categoryName, (object)feeText, (object)profitText, (object)(Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$")), (object)record.Url, (object)product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, (object)rank, (object)profit, (object)profitRate);
-                                    this.resultGrid.DataSource = (object)this.resultTable;
+                                    this.resultTable.Rows.Add(janCode + Environment.NewLine + asin, products[asin].title, record.TaxIncludedPrice + StringDecoder.Decode("冇") + Environment.NewLine + record.TaxExcludedPrice + StringDecoder.Decode("冇"), priceText + Environment.NewLine + shippingPriceText, record.Shipping, record.Point + Environment.NewLine + pointText, offerText, record.Stock, record.Condition, sizeTier, rankText, categoryName, feeText, profitText, Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + StringDecoder.Decode("$"), record.Url, product.CompetitivePricing.NumberOfOfferListings.OfferListingCount[0].Value, rank, profit, profitRate);
+                                    this.resultGrid.DataSource = this.resultTable;
                                     this.resultGrid.Columns[1].Width = 300;
                                     this.resultGrid.Columns[2].Width = 110;
                                     this.resultGrid.Columns[3].Width = 100;
@@ -945,23 +941,23 @@ namespace App
                                         linkColumn.UseColumnTextForLinkValue = false;
                                         linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
                                         linkColumn.TrackVisitedState = true;
-                                        this.resultGrid.Columns.Add((DataGridViewColumn)linkColumn);
+                                        this.resultGrid.Columns.Add(linkColumn);
                                         linkColumn = new DataGridViewLinkColumn();
                                         linkColumn.Name = StringDecoder.Decode("");
                                         linkColumn.UseColumnTextForLinkValue = false;
                                         linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
                                         linkColumn.TrackVisitedState = true;
-                                        this.resultGrid.Columns.Add((DataGridViewColumn)linkColumn);
+                                        this.resultGrid.Columns.Add(linkColumn);
                                         linkColumn = new DataGridViewLinkColumn();
                                         linkColumn.Name = StringDecoder.Decode("");
                                         linkColumn.UseColumnTextForLinkValue = false;
                                         linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
                                         linkColumn.TrackVisitedState = true;
-                                        this.resultGrid.Columns.Add((DataGridViewColumn)linkColumn);
+                                        this.resultGrid.Columns.Add(linkColumn);
                                     }
-                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
-                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
-                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = (object)record.Url;
+                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = StringDecoder.Decode("") + asin;
+                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = StringDecoder.Decode("") + asin;
+                                    this.resultGrid.Rows[rowCount].Cells[StringDecoder.Decode("")].Value = record.Url;
                                     this.resultGrid.Columns[StringDecoder.Decode("")].Visible = false;
                                     this.resultGrid.Columns[StringDecoder.Decode("絒ㆁ趶㍶焠悷勇竊姾巂訇湱")].Visible = false;
                                     this.resultGrid.Columns[StringDecoder.Decode("絎ㆅ趲㍲焤Պ٧ݨࡲ२੨㯬㳷㶮㻱㾱")].Visible = false;
@@ -1050,8 +1046,7 @@ namespace App
 
         private void resultGrid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            int rowIndex = e.RowIndex;
-            if (rowIndex == -1)
+            if (e.RowIndex == -1)
                 return;
             if (this.resultGrid.Columns[e.ColumnIndex].Name == StringDecoder.Decode("") ||
                 this.resultGrid.Columns[e.ColumnIndex].Name == StringDecoder.Decode("") ||
@@ -1091,8 +1086,8 @@ namespace App
             stringBuilder.AppendLine(StringDecoder.Decode("IŃɏ"));
             for (int index = 0; index < this.resultTable.DefaultView.Count; ++index)
             {
-                string janCode = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[0];
-                string asin = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[1];
+                string janCode = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[0];
+                string asin = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
                 stringBuilder.Append(asin);
                 stringBuilder.Append(StringDecoder.Decode("-"));
                 stringBuilder.AppendLine(janCode);
@@ -1149,16 +1144,16 @@ namespace App
             for (int index = 0; index < this.resultTable.DefaultView.Count; ++index)
             {
                 object[] itemArray = this.resultTable.DefaultView[index].Row.ItemArray;
-                string janCode = itemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[0];
-                string asin = itemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[1];
+                string janCode = itemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[0];
+                string asin = itemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
                 string title = itemArray[1].ToString();
-                string taxIncludedPrice = itemArray[2].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[0];
-                string taxExcludedPrice = itemArray[2].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[1];
-                string listingPrice = itemArray[3].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[0];
-                string shippingPrice = itemArray[3].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[1];
+                string taxIncludedPrice = itemArray[2].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[0];
+                string taxExcludedPrice = itemArray[2].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
+                string listingPrice = itemArray[3].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[0];
+                string shippingPrice = itemArray[3].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
                 string shippingText = itemArray[4].ToString();
-                string point = itemArray[5].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[0];
-                string listingPoint = itemArray[5].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1] { '|' })[1];
+                string point = itemArray[5].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[0];
+                string listingPoint = itemArray[5].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
                 string offers = itemArray[6].ToString();
                 string stock = itemArray[7].ToString();
                 string condition = itemArray[8].ToString();
@@ -1291,19 +1286,15 @@ namespace App
             }
             else
             {
-                DataView defaultView = this.resultTable.DefaultView;
-                defaultView.RowFilter = StringDecoder.Decode("");
+                this.resultTable.DefaultView.RowFilter = StringDecoder.Decode("");
             }
             this.countLabel.Text = this.resultTable.DefaultView.Count.ToString() + StringDecoder.Decode("价");
             for (int index = 0; index < this.resultTable.DefaultView.Count; ++index)
             {
-                string asin = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split(new char[1]
-                {
-          '|'
-                })[1];
-                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
-                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = (object)(StringDecoder.Decode("") + asin);
-                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = (object)this.resultTable.DefaultView[index].Row.ItemArray[15].ToString();
+                string asin = this.resultTable.DefaultView[index].Row.ItemArray[0].ToString().Replace(StringDecoder.Decode(""), StringDecoder.Decode("}")).Split('|')[1];
+                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = StringDecoder.Decode("") + asin;
+                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = StringDecoder.Decode("") + asin;
+                this.resultGrid.Rows[index].Cells[StringDecoder.Decode("")].Value = this.resultTable.DefaultView[index].Row.ItemArray[15].ToString();
             }
         }
 
