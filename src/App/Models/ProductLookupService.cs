@@ -18,14 +18,13 @@ namespace App.Models
     {
         public Dictionary<string, PriceBreakdown> LookupProducts(IdListType idList, string sellerId, string authToken)
         {
-            String accessKeyId = (StringDecoder.Decode("メ㇑㋝㏩ћ"));
-            String secretAccessKey = (StringDecoder.Decode("2Ĭȱ"));
-            String mySellerID = (sellerId);
+            String accessKeyId = StringDecoder.Decode("メ㇑㋝㏩ћ");
+            String secretAccessKey = StringDecoder.Decode("2Ĭȱ");
 
-            String applicationName = (StringDecoder.Decode(""));
-            String applicationVersion = (StringDecoder.Decode(""));
-            String marketplaceId = (StringDecoder.Decode(""));
-            Dictionary<string, PriceBreakdown> dic = new Dictionary<string, PriceBreakdown>();
+            String applicationName = StringDecoder.Decode("");
+            String applicationVersion = StringDecoder.Decode("");
+            String marketplaceId = StringDecoder.Decode("");
+            Dictionary<string, PriceBreakdown> products = new Dictionary<string, PriceBreakdown>();
 
             MarketplaceWebServiceProductsConfig config = new MarketplaceWebServiceProductsConfig();
             // Set the default service URL
@@ -37,16 +36,13 @@ namespace App.Models
 
             GetMatchingProductForIdRequest request = new GetMatchingProductForIdRequest();
             request.IdList = idList;
-            request.IdType = (StringDecoder.Decode("IŃɏ"));
-            request.SellerId = mySellerID;
+            request.IdType = StringDecoder.Decode("IŃɏ");
+            request.SellerId = sellerId;
             request.MarketplaceId = marketplaceId;
-
-            GetMatchingProductForIdResponse response = null;
 
             request.MWSAuthToken = authToken;
 
-
-            response = client.GetMatchingProductForId(request);
+            GetMatchingProductForIdResponse response = client.GetMatchingProductForId(request);
 
             string asin = String.Empty;
             for (int i = 0; i < idList.Id.Count; i++)
@@ -54,70 +50,68 @@ namespace App.Models
                 if (response.GetMatchingProductForIdResult[i].Products != null)
                 {
                     asin = response.GetMatchingProductForIdResult[i].Products.Product[0].Identifiers.MarketplaceASIN.ASIN;
-                    List<object> any = (List<object>)response.GetMatchingProductForIdResult[i].Products.Product[0].AttributeSets.Any;
-                    System.Xml.XmlElement value = (System.Xml.XmlElement)any[0];
+                    List<object> any = response.GetMatchingProductForIdResult[i].Products.Product[0].AttributeSets.Any;
+                    System.Xml.XmlElement attributeSet = (System.Xml.XmlElement)any[0];
                     
-                    string[] tmp = new string[7];
+                    string[] values = new string[7];
 
-                    PriceBreakdown item;
-
-                    foreach (System.Xml.XmlElement v in value)
+                    foreach (System.Xml.XmlElement attribute in attributeSet)
                     {
-                        string name = v.LocalName;
+                        string name = attribute.LocalName;
 
-                        if (name == (StringDecoder.Decode("QŭɷͮѤ")))
+                        if (name == StringDecoder.Decode("QŭɷͮѤ"))
                         {   //Titleの時
-                            tmp[0] = v.InnerText;
+                            values[0] = attribute.InnerText;
                         }
-                        else if (name == (StringDecoder.Decode("")))
+                        else if (name == StringDecoder.Decode(""))
                         {   //パッケージの時
-                            foreach (System.Xml.XmlElement pakk in v)
+                            foreach (System.Xml.XmlElement dimension in attribute)
                             {
-                                string pp = pakk.LocalName;
-                                if (pp == (StringDecoder.Decode("")))
+                                string dimensionName = dimension.LocalName;
+                                if (dimensionName == StringDecoder.Decode(""))
                                 {
-                                    tmp[1] = (double.Parse(pakk.InnerText) * 0.453592).ToString();
+                                    values[1] = (double.Parse(dimension.InnerText) * 0.453592).ToString();
                                 }
-                                else if (pp == (StringDecoder.Decode("")))
+                                else if (dimensionName == StringDecoder.Decode(""))
                                 {
-                                    tmp[2] = (double.Parse(pakk.InnerText) * 2.54).ToString();
+                                    values[2] = (double.Parse(dimension.InnerText) * 2.54).ToString();
                                 }
-                                else if (pp == (StringDecoder.Decode("")))
+                                else if (dimensionName == StringDecoder.Decode(""))
                                 {
-                                    tmp[3] = (double.Parse(pakk.InnerText) * 2.54).ToString();
+                                    values[3] = (double.Parse(dimension.InnerText) * 2.54).ToString();
                                 }
-                                else if (pp == (StringDecoder.Decode("")))
+                                else if (dimensionName == StringDecoder.Decode(""))
                                 {
-                                    tmp[4] = (double.Parse(pakk.InnerText) * 2.54).ToString();
+                                    values[4] = (double.Parse(dimension.InnerText) * 2.54).ToString();
                                 }
                             }
                         }
-                        else if (name == (StringDecoder.Decode("")))
+                        else if (name == StringDecoder.Decode(""))
                         {   //ブランドの時
-                            tmp[5] = v.InnerText.Remove(Math.Max(0, v.InnerText.Length - 4));
+                            values[5] = attribute.InnerText.Remove(Math.Max(0, attribute.InnerText.Length - 4));
                         }
                     }
-                    item = new PriceBreakdown();
+                    PriceBreakdown item = new PriceBreakdown();
 
-                    item.title = (tmp[0]);
-                    if (!String.IsNullOrEmpty(tmp[1]) && IsDecimal(tmp[1]))
-                        item.weight = decimal.Parse(tmp[1]);
-                    if (!String.IsNullOrEmpty(tmp[2]) && IsDecimal(tmp[2]))
-                        item.side1 = decimal.Parse(tmp[2]);
-                    if (!String.IsNullOrEmpty(tmp[3]) && IsDecimal(tmp[3]))
-                        item.side2 = decimal.Parse(tmp[3]);
-                    if (!String.IsNullOrEmpty(tmp[4]) && IsDecimal(tmp[4]))
-                        item.side3 = decimal.Parse(tmp[4]);
-                    item.brand = (tmp[5]);
+                    item.title = values[0];
+                    if (!String.IsNullOrEmpty(values[1]) && IsDecimal(values[1]))
+                        item.weight = decimal.Parse(values[1]);
+                    if (!String.IsNullOrEmpty(values[2]) && IsDecimal(values[2]))
+                        item.side1 = decimal.Parse(values[2]);
+                    if (!String.IsNullOrEmpty(values[3]) && IsDecimal(values[3]))
+                        item.side2 = decimal.Parse(values[3]);
+                    if (!String.IsNullOrEmpty(values[4]) && IsDecimal(values[4]))
+                        item.side3 = decimal.Parse(values[4]);
+                    item.brand = values[5];
 
-                    item.asin = (asin);
-                    item.jan = (idList.Id[i]);
+                    item.asin = asin;
+                    item.jan = idList.Id[i];
 
-                    if(!dic.ContainsKey(item.asin))
-                        dic.Add(item.asin, item);
+                    if(!products.ContainsKey(item.asin))
+                        products.Add(item.asin, item);
                 }
             }
-            return dic;
+            return products;
         }
         private bool IsDecimal(string value)
         {
