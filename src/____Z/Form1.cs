@@ -236,52 +236,52 @@ namespace ヤフマルZ
 
             try
             {
-                int offsets = 0;
-                int itemCount = 0;
-                string clientSecretKey = this.txt_HidSpApiKey.Text;
+                int page = 0;
+                int start = 0;
+                string refreshToken = this.txt_HidSpApiKey.Text;
                 string apiKey = txt_HidApiKey.Text;
                 // Tax percent becomes a multiplier: "10" gives 1.10, so a taxed price of 1100
                 // yields 1000 without tax. Parsing throws on a non-numeric setting, and the outer
                 // catch then ends the run.
                 decimal tax = (decimal.Parse(txt_HidTax.Text) / 100) + decimal.One;
                 string shopId = txt_ShopId.Text;
-                List<string> categoryList1 = new List<string>();
+                List<string> categoryLines = new List<string>();
                 switch (this.cmb_CategoryLevel.SelectedIndex)
                 {
                     case 0:
                         foreach (string s in this.txt_CategoryList1.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         break;
                     case 1:
                         foreach (string s in this.txt_CategoryList1.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         foreach (string s in this.txt_CategoryList2.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         break;
                     case 2:
                         foreach (string s in this.txt_CategoryList1.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         foreach (string s in this.txt_CategoryList2.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         foreach (string s in this.txt_CategoryList3.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None))
                         {
-                            categoryList1.Add(s);
+                            categoryLines.Add(s);
                         }
                         break;
                 }
                 List<string> totalCategoryList = new List<string>();
 
-                foreach (string s in categoryList1)
+                foreach (string s in categoryLines)
                 {
                     if (!string.IsNullOrEmpty(s.Replace(" ", "").Replace("　", "")))
                     {
@@ -315,12 +315,12 @@ namespace ヤフマルZ
                         MessageBox.Show(this, "中止しました。\r\n" + processTime, "正常終了", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         break;
                     }
-                    offsets = 0;
+                    page = 0;
                     while (true)
                     {
-                        // Yahoo's start index is 1-based in pages of 50: offsets 0 gives 1,
-                        // offsets 1 gives 51, and offsets 19 gives 951.
-                        itemCount = (offsets * 50) + 1;
+                        // Yahoo's start index is 1-based in pages of 50: page 0 gives 1,
+                        // page 1 gives 51, and page 19 gives 951.
+                        start = (page * 50) + 1;
                         string query = string.Empty;
                         string inStock = string.Empty;
                         string availability = string.Empty;
@@ -345,7 +345,7 @@ namespace ヤフマルZ
                         // The page starting at 951 asks for 49 hits, so the last request covers
                         // items 951 to 999. The loop stops after that page (see the check after
                         // the Amazon step).
-                        if (itemCount == 951)
+                        if (start == 951)
                         {
                             resultCount = "49";
                         }
@@ -360,7 +360,7 @@ namespace ヤフマルZ
         "results={2}&" +
         "start={3}&" +
         "genre_category_id={4}{5}{6}{7}{8}",
-        apiKey, shopId, resultCount, itemCount.ToString(), categoryId, query, inStock, shipping, availability));
+        apiKey, shopId, resultCount, start.ToString(), categoryId, query, inStock, shipping, availability));
 
                             httpWReq.Headers.Add("Accept-Language:ja,en-us;q=0.7,en;q=0.3");
                             response = httpWReq.GetResponse();
@@ -378,7 +378,7 @@ namespace ヤフマルZ
                                 MessageBox.Show(requestEx.Message + "\r\nAPIアクセス制限オーバーフロー");
                                 return;
                             }
-                            // On a 429, wait 2 seconds. Offsets is not advanced, so the same page
+                            // On a 429, wait 2 seconds. The page is not advanced, so the same page
                             // is requested again. Any other error ends the run through the outer
                             // catch, which shows it.
                             if (requestEx.Message.Contains("429"))
@@ -409,7 +409,7 @@ namespace ヤフマルZ
 
                         List<string> searchJanCodeList = new List<string>();
                         int janCodeCnt = 0;
-                        List<List<string>> sjanCodeList = new List<List<string>>();
+                        List<List<string>> janCodeBatches = new List<List<string>>();
 
                         foreach (CYahooAPI.Item cItem in itemResponse.hits)
                         {
@@ -496,11 +496,11 @@ namespace ヤフマルZ
                                     }
                                     string price_zeikomi = string.Empty;
                                     string price_zeinuki = string.Empty;
-                                    CYahooItemInfo cCategoryInfo = new CYahooItemInfo();
-                                    cCategoryInfo.jan = cItem.janCode;
+                                    CYahooItemInfo yahooItemInfo = new CYahooItemInfo();
+                                    yahooItemInfo.jan = cItem.janCode;
                                     // Commas become periods so the name cannot split a CSV column
                                     // later.
-                                    cCategoryInfo.name = cItem.name.Replace(",", ".");
+                                    yahooItemInfo.name = cItem.name.Replace(",", ".");
                                     // When the taxable flag is missing, the price is treated as
                                     // tax-included.
                                     if (cItem.priceLabel.taxable != null)
@@ -521,17 +521,17 @@ namespace ヤフマルZ
                                         price_zeikomi = cItem.price.ToString();
                                         price_zeinuki = Math.Round(cItem.price / tax).ToString();
                                     }
-                                    cCategoryInfo.price_zeikomi = price_zeikomi;
-                                    cCategoryInfo.price_zeinuki = price_zeinuki;
-                                    cCategoryInfo.shipping = shippingInfo;
-                                    cCategoryInfo.point = cItem.point.amount.ToString();
-                                    cCategoryInfo.stock = zaiko;
-                                    cCategoryInfo.condition = zyotai;
-                                    cCategoryInfo.url = cItem.url;
-                                    this.cItemInfos.Add(cCategoryInfo);
+                                    yahooItemInfo.price_zeikomi = price_zeikomi;
+                                    yahooItemInfo.price_zeinuki = price_zeinuki;
+                                    yahooItemInfo.shipping = shippingInfo;
+                                    yahooItemInfo.point = cItem.point.amount.ToString();
+                                    yahooItemInfo.stock = zaiko;
+                                    yahooItemInfo.condition = zyotai;
+                                    yahooItemInfo.url = cItem.url;
+                                    this.cItemInfos.Add(yahooItemInfo);
                                     // Dictionary.Add throws on a repeated JAN. The empty catch
                                     // below then drops the item silently.
-                                    this.yahooItemKeyValues.Add(cItem.janCode, cCategoryInfo);
+                                    this.yahooItemKeyValues.Add(cItem.janCode, yahooItemInfo);
 
                                     //Amazon SP-APIで使用するため
                                     if (!searchJanCodeList.Contains(cItem.janCode)) searchJanCodeList.Add(cItem.janCode);
@@ -539,7 +539,7 @@ namespace ヤフマルZ
                                     // request's pageSize of 20.
                                     if (searchJanCodeList.Count == 20)
                                     {
-                                        sjanCodeList.Add(searchJanCodeList);
+                                        janCodeBatches.Add(searchJanCodeList);
                                         searchJanCodeList = new List<string>();
                                     }
                                     janCodeCnt++;
@@ -569,41 +569,41 @@ namespace ヤフマルZ
                             }
                         }
                         // Flush the final partial batch (fewer than 20 JANs).
-                        if (searchJanCodeList.Count != 0) sjanCodeList.Add(searchJanCodeList);
+                        if (searchJanCodeList.Count != 0) janCodeBatches.Add(searchJanCodeList);
 
                         //amazonのオファー情報を取得する
 
-                        foreach (List<string> aJanList in sjanCodeList)
+                        foreach (List<string> janCodeBatch in janCodeBatches)
                         {
-                            string jans = string.Join(",", aJanList);
+                            string jans = string.Join(",", janCodeBatch);
 
                             // One SP-API round per batch: catalog lookup, then batch offers, then
                             // one fee estimate per ASIN.
                             LoginWithAmazon lwa = new LoginWithAmazon();
                             var client = new RestClient(ConfigurationManager.AppSettings["spapi_url"]);
                             int throttled = 0;
-                            IRestRequest alwaysReq;
-                            string catalog;
+                            IRestRequest request;
+                            string content;
                             bool catalogFailed = false;
                             while (true)
                             {
-                                alwaysReq = new RestRequest($"catalog/2022-04-01/items/", Method.GET);
+                                request = new RestRequest($"catalog/2022-04-01/items/", Method.GET);
 
-                                alwaysReq.AddParameter("marketplaceIds", amazonMarket, ParameterType.QueryString);
-                                alwaysReq.AddParameter("identifiers", jans, ParameterType.QueryString);
-                                alwaysReq.AddParameter("identifiersType", "JAN", ParameterType.QueryString);
-                                alwaysReq.AddParameter("pageSize", "20", ParameterType.QueryString);
-                                alwaysReq.AddParameter("includedData", "attributes,dimensions,identifiers,images,productTypes,salesRanks,summaries,relationships", ParameterType.QueryString);
-                                catalog = string.Empty;
+                                request.AddParameter("marketplaceIds", amazonMarket, ParameterType.QueryString);
+                                request.AddParameter("identifiers", jans, ParameterType.QueryString);
+                                request.AddParameter("identifiersType", "JAN", ParameterType.QueryString);
+                                request.AddParameter("pageSize", "20", ParameterType.QueryString);
+                                request.AddParameter("includedData", "attributes,dimensions,identifiers,images,productTypes,salesRanks,summaries,relationships", ParameterType.QueryString);
+                                content = string.Empty;
                                 try
                                 {
-                                    catalog = lwa.LWA(client, alwaysReq, clientSecretKey).Content;
-                                    if (catalog.Contains("Access to requested resource is denied"))
+                                    content = lwa.LWA(client, request, refreshToken).Content;
+                                    if (content.Contains("Access to requested resource is denied"))
                                     {
                                         MessageBox.Show("Amazon-SPAPIアクセスエラー");
                                         return;
                                     }
-                                    else if (catalog.Contains("QuotaExceeded"))
+                                    else if (content.Contains("QuotaExceeded"))
                                     {
                                         throttled++;
                                         // The wait grows by 1 ms per retry: 3001, 3002 ... ms.
@@ -620,7 +620,7 @@ namespace ヤフマルZ
                                 }
                                 catch (Exception catalogEx)
                                 {
-                                    // A thrown "Request is throttled" leaves catalog empty and
+                                    // A thrown "Request is throttled" leaves content empty and
                                     // falls through. JsonConvert then returns null for the empty
                                     // text, and the null check skips the batch. Any other
                                     // exception skips the batch directly.
@@ -634,7 +634,7 @@ namespace ヤフマルZ
                             }
                             if (catalogFailed) continue;
 
-                            GetCatalogItemsResponse catalogresponse = JsonConvert.DeserializeObject<GetCatalogItemsResponse>(catalog);
+                            GetCatalogItemsResponse catalogresponse = JsonConvert.DeserializeObject<GetCatalogItemsResponse>(content);
                             if (catalogresponse == null)
                             {
                                 System.Threading.Thread.Sleep(3000);
@@ -648,18 +648,18 @@ namespace ヤフマルZ
                             Dictionary<string, GetCatalogItemsResponse.items> amazonCatalogItemInfo = new Dictionary<string, GetCatalogItemsResponse.items>();
                             Dictionary<string, CSizeInfo> sizeInfo = new Dictionary<string, CSizeInfo>();
                             List<string> asinKeys = new List<string>();
-                            foreach (GetCatalogItemsResponse.items items in catalogresponse.Items)
+                            foreach (GetCatalogItemsResponse.items catalogItem in catalogresponse.Items)
                             {
                                 double height = 0;
                                 double width = 0;
                                 double length = 0;
                                 // With no package dimensions, all sides stay 0, and the item is
                                 // shown as having no size information.
-                                if (items.Attributes.ItemPackageDimensions != null)
+                                if (catalogItem.Attributes.ItemPackageDimensions != null)
                                 {
-                                    height = items.Attributes.ItemPackageDimensions[0].Height.Value;
-                                    width = items.Attributes.ItemPackageDimensions[0].Width.Value;
-                                    length = items.Attributes.ItemPackageDimensions[0].Length.Value;
+                                    height = catalogItem.Attributes.ItemPackageDimensions[0].Height.Value;
+                                    width = catalogItem.Attributes.ItemPackageDimensions[0].Width.Value;
+                                    length = catalogItem.Attributes.ItemPackageDimensions[0].Length.Value;
                                 }
                                 CSizeInfo sizes = new CSizeInfo();
                                 // Orders the sides so that size1 >= size2 >= size3 for the tier
@@ -707,28 +707,28 @@ namespace ヤフマルZ
                                         sizes.size3 = height;
                                     }
                                 }
-                                asinKeys.Add(items.Asin);
-                                sizes.asin = items.Asin;
-                                if (items.Attributes.ItemPackageWeight != null)
+                                asinKeys.Add(catalogItem.Asin);
+                                sizes.asin = catalogItem.Asin;
+                                if (catalogItem.Attributes.ItemPackageWeight != null)
                                 {
-                                    sizes.weight = items.Attributes.ItemPackageWeight[0].Value;
+                                    sizes.weight = catalogItem.Attributes.ItemPackageWeight[0].Value;
                                 }
                                 // Keyed by ASIN. A repeated ASIN in one response would throw here
                                 // and reach the outer catch.
-                                sizeInfo.Add(items.Asin, sizes);
-                                amazonCatalogItemInfo.Add(items.Asin, items);
+                                sizeInfo.Add(catalogItem.Asin, sizes);
+                                amazonCatalogItemInfo.Add(catalogItem.Asin, catalogItem);
                             }
 
                             //価格情報格納用
                             throttled = 0;
-                            GetItemOffersRequest above = new GetItemOffersRequest();
+                            GetItemOffersRequest offersRequest = new GetItemOffersRequest();
                             string theJson;
                             do
                             {
                                 // One batch POST asks for new-condition offers for every ASIN in
                                 // this catalog page.
-                                alwaysReq = new RestRequest("batches/products/pricing/v0/itemOffers", Method.POST);
-                                above = new GetItemOffersRequest();
+                                request = new RestRequest("batches/products/pricing/v0/itemOffers", Method.POST);
+                                offersRequest = new GetItemOffersRequest();
                                 foreach (string k in asinKeys)
                                 {
                                     var itemOffer = new GetItemOffersRequest.requests();
@@ -737,22 +737,22 @@ namespace ヤフマルZ
                                     itemOffer.MarketplaceId = amazonMarket;
                                     itemOffer.ItemCondition = "New";
                                     itemOffer.CustomerType = "Consumer";
-                                    above.itemOffersRequest.Add(itemOffer);
+                                    offersRequest.itemOffersRequest.Add(itemOffer);
                                 }
 
-                                theJson = JsonConvert.SerializeObject(above);
-                                alwaysReq.AddParameter("application/json", theJson, ParameterType.RequestBody);
-                                catalog = lwa.LWA(client, alwaysReq, clientSecretKey).Content;
+                                theJson = JsonConvert.SerializeObject(offersRequest);
+                                request.AddParameter("application/json", theJson, ParameterType.RequestBody);
+                                content = lwa.LWA(client, request, refreshToken).Content;
                                 // A fixed 3-second pause after every batch offers call, even when
                                 // it succeeds.
                                 System.Threading.Thread.Sleep(3000);
 
-                                if (catalog.Contains("Access to requested resource is denied"))
+                                if (content.Contains("Access to requested resource is denied"))
                                 {
                                     MessageBox.Show("Amazon-SPAPIアクセスエラー");
                                     return;
                                 }
-                                else if (catalog.Contains("QuotaExceeded"))
+                                else if (content.Contains("QuotaExceeded"))
                                 {
                                     throttled++;
                                     System.Threading.Thread.Sleep((throttled + 3000));
@@ -765,16 +765,16 @@ namespace ヤフマルZ
                                 MessageBox.Show("Amazon-SPAPIアクセスオーバーエラー2");
                                 return;
                             }
-                            GetItemOffersResponse responsescore = JsonConvert.DeserializeObject<GetItemOffersResponse>(catalog);
+                            GetItemOffersResponse offersResponse = JsonConvert.DeserializeObject<GetItemOffersResponse>(content);
                             // A response with no entries skips this batch.
-                            if (responsescore.Responses.Count == 0)
+                            if (offersResponse.Responses.Count == 0)
                             {
                                 System.Threading.Thread.Sleep(3000);
                                 continue;
                             }
 
                             List<ItemInfo> itemList = new List<ItemInfo>();
-                            foreach (Response res in responsescore.Responses)
+                            foreach (Response res in offersResponse.Responses)
                             {
                                 // ASINs without a buy-box price produce no row.
                                 if (res.Body.Payload != null && res.Body.Payload.Summary.BuyBoxPrices != null)
@@ -800,27 +800,27 @@ namespace ヤフマルZ
                                             return;
                                         }
                                         string asin = res.Body.Payload.Asin;
-                                        GetCatalogItemsResponse.items itemInfos = amazonCatalogItemInfo[asin];
+                                        GetCatalogItemsResponse.items catalogItem = amazonCatalogItemInfo[asin];
 
                                         string janCode = string.Empty;
                                         // The JAN is taken from the first identifier group's first
                                         // entry. It must equal a Yahoo JAN, or the lookup below
                                         // throws and the row is skipped by the empty catch.
-                                        if (itemInfos.Identifiers[0].Identifiers.Count != 0)
+                                        if (catalogItem.Identifiers[0].Identifiers.Count != 0)
                                         {
-                                            janCode = itemInfos.Identifiers[0].Identifiers[0].Identifier;
+                                            janCode = catalogItem.Identifiers[0].Identifiers[0].Identifier;
                                         }
                                         else
                                         {
                                             System.Threading.Thread.Sleep(3000);
                                             continue;
                                         }
-                                        CYahooItemInfo yahooItems = this.yahooItemKeyValues[janCode];
+                                        CYahooItemInfo yahooItem = this.yahooItemKeyValues[janCode];
                                         long Lprice = 0;
                                         // Titles containing 個, セット, ×, x or X are skipped, so
                                         // multi-pack listings are left out. Note that a lowercase
                                         // x in any word also matches.
-                                        if (itemInfos.Attributes.ItemName[0].Value.Contains("個") || itemInfos.Attributes.ItemName[0].Value.Contains("セット") || itemInfos.Attributes.ItemName[0].Value.Contains("×") || itemInfos.Attributes.ItemName[0].Value.Contains("x") || itemInfos.Attributes.ItemName[0].Value.Contains("X")) continue;
+                                        if (catalogItem.Attributes.ItemName[0].Value.Contains("個") || catalogItem.Attributes.ItemName[0].Value.Contains("セット") || catalogItem.Attributes.ItemName[0].Value.Contains("×") || catalogItem.Attributes.ItemName[0].Value.Contains("x") || catalogItem.Attributes.ItemName[0].Value.Contains("X")) continue;
                                         Lprice = res.Body.Payload.Summary.BuyBoxPrices[0].ListingPrice.Amount;
                                         string size = string.Empty;
                                         // Tiers are checked in order, and the first match wins.
@@ -893,7 +893,7 @@ namespace ヤフマルZ
                                             // The fee estimate uses the buy-box price and
                                             // shipping, as FBA. The GUID keeps each request
                                             // identifier distinct.
-                                            alwaysReq = new RestRequest("products/fees/v0/items/" + asin + "/feesEstimate", Method.POST);
+                                            request = new RestRequest("products/fees/v0/items/" + asin + "/feesEstimate", Method.POST);
                                             feesInfo = new GetMyFeesEstimateRequest();
                                             feesInfo.feesEstimateRequest.MarketplaceId = amazonMarket;
                                             feesInfo.feesEstimateRequest.IsAmazonFulfilled = true;
@@ -909,15 +909,15 @@ namespace ヤフマルZ
                                             feesInfo.feesEstimateRequest.Identifier = "request_" + Guid.NewGuid().ToString();
 
                                             theJson = JsonConvert.SerializeObject(feesInfo);
-                                            alwaysReq.AddParameter("application/json", theJson, ParameterType.RequestBody);
-                                            catalog = lwa.LWA(client, alwaysReq, clientSecretKey).Content;
+                                            request.AddParameter("application/json", theJson, ParameterType.RequestBody);
+                                            content = lwa.LWA(client, request, refreshToken).Content;
 
-                                            if (catalog.Contains("Access to requested resource is denied"))
+                                            if (content.Contains("Access to requested resource is denied"))
                                             {
                                                 MessageBox.Show("Amazon-SPAPIアクセスエラー");
                                                 return;
                                             }
-                                            else if (catalog.Contains("QuotaExceeded"))
+                                            else if (content.Contains("QuotaExceeded"))
                                             {
                                                 throttled++;
                                                 System.Threading.Thread.Sleep((throttled + 3000));
@@ -930,15 +930,15 @@ namespace ヤフマルZ
                                             MessageBox.Show("Amazon-SPAPIアクセスオーバーエラー3");
                                             return;
                                         }
-                                        GetMyFeesEstimateResponse gresp = JsonConvert.DeserializeObject<GetMyFeesEstimateResponse>(catalog);
+                                        GetMyFeesEstimateResponse feesResponse = JsonConvert.DeserializeObject<GetMyFeesEstimateResponse>(content);
                                         // If the estimate has no payload, the item is skipped
                                         // without a row.
-                                        if (gresp.payload == null) continue;
+                                        if (feesResponse.payload == null) continue;
                                         decimal referralFeeAmount = 0;
                                         decimal fbaFeeAmount = 0;
-                                        if (gresp.payload.FeesEstimateResult.FeesEstimate != null)
+                                        if (feesResponse.payload.FeesEstimateResult.FeesEstimate != null)
                                         {
-                                            foreach (GetMyFeesEstimateResponse.FeeDetailList f in gresp.payload.FeesEstimateResult.FeesEstimate.FeeDetailList)
+                                            foreach (GetMyFeesEstimateResponse.FeeDetailList f in feesResponse.payload.FeesEstimateResult.FeesEstimate.FeeDetailList)
                                             {
                                                 if (f.FeeType == "ReferralFee")
                                                     referralFeeAmount = f.FeeAmount.Amount;
@@ -960,113 +960,113 @@ namespace ヤフマルZ
                                             point = res.Body.Payload.Summary.BuyBoxPrices[0].Points.PointsNumber;
                                         }
 
-                                        decimal kingaku = 0;
+                                        decimal profit = 0;
                                         // Amazon net = buy-box price minus the integer part of the
                                         // points. Example: 3000 with 30 points gives 2970.
-                                        decimal checkGaku = Lprice - decimal.Parse(point.ToString().Split('.')[0]);
+                                        decimal netPrice = Lprice - decimal.Parse(point.ToString().Split('.')[0]);
                                         // Profitable case: fees are deducted. With 2970 net, fees
                                         // of 300+400 and a Yahoo price of 2000, profit is 270.
                                         // When 含める is selected, Yahoo points are added.
-                                        if (checkGaku - decimal.Parse(yahooItems.price_zeikomi) > 0)
+                                        if (netPrice - decimal.Parse(yahooItem.price_zeikomi) > 0)
                                         {
-                                            kingaku = (checkGaku - referralFeeAmount - fbaFeeAmount) - decimal.Parse(yahooItems.price_zeikomi);
+                                            profit = (netPrice - referralFeeAmount - fbaFeeAmount) - decimal.Parse(yahooItem.price_zeikomi);
                                             if (this.radioButton1.Checked)
                                             {
-                                                kingaku = kingaku + decimal.Parse(yahooItems.point);
+                                                profit = profit + decimal.Parse(yahooItem.point);
                                             }
                                         }
                                         else
                                         {
-                                            kingaku = (decimal.Parse(yahooItems.price_zeikomi) - checkGaku) * -1;
+                                            profit = (decimal.Parse(yahooItem.price_zeikomi) - netPrice) * -1;
                                             if (this.radioButton1.Checked)
                                             {
-                                                kingaku = kingaku + decimal.Parse(yahooItems.point);
+                                                profit = profit + decimal.Parse(yahooItem.point);
                                             }
                                         }
 
                                         // The margin is relative to the buy-box price: 270/3000
                                         // gives 9. A price of 0 throws DivideByZeroException, and
                                         // the row is skipped.
-                                        decimal rieki = (kingaku / Lprice) * 100;
-                                        long totalPost = 0;
+                                        decimal profitRate = (profit / Lprice) * 100;
+                                        long newOfferCount = 0;
                                         // Counts only new offers, summed across the offer entries.
                                         if (res.Body.Payload.Summary.NumberOfOffers != null)
                                         {
-                                            foreach (BuyBoxEligibleOfferElement bui in res.Body.Payload.Summary.NumberOfOffers)
+                                            foreach (BuyBoxEligibleOfferElement offers in res.Body.Payload.Summary.NumberOfOffers)
                                             {
-                                                if (bui.Condition == "new")
+                                                if (offers.Condition == "new")
                                                 {
-                                                    totalPost = totalPost + bui.OfferCount;
+                                                    newOfferCount = newOfferCount + offers.OfferCount;
                                                 }
                                             }
                                         }
 
                                         //ここで表示に使うデータをCSV出力時とは別に追加
-                                        string result1 = Lprice.ToString().Split('.')[0] + "円";
-                                        string result2 = res.Body.Payload.Summary.BuyBoxPrices[0].Shipping.Amount.ToString().Split('.')[0] + "円";
-                                        string result4 = point.ToString().Split('.')[0];
-                                        string result5 = totalPost.ToString() + "人";
-                                        string result6 = string.Empty;
+                                        string priceText = Lprice.ToString().Split('.')[0] + "円";
+                                        string shippingPriceText = res.Body.Payload.Summary.BuyBoxPrices[0].Shipping.Amount.ToString().Split('.')[0] + "円";
+                                        string pointText = point.ToString().Split('.')[0];
+                                        string offerText = newOfferCount.ToString() + "人";
+                                        string rankText = string.Empty;
                                         if (res.Body.Payload.Summary.SalesRankings == null)
                                         {
-                                            result6 = "ランキング外";
+                                            rankText = "ランキング外";
                                         }
                                         else
                                         {
-                                            result6 = res.Body.Payload.Summary.SalesRankings[0].Rank.ToString() + "位";
+                                            rankText = res.Body.Payload.Summary.SalesRankings[0].Rank.ToString() + "位";
                                         }
                                         // The fee is shown only for the profitable case, matching
                                         // the profit rule above.
-                                        string result11 = "-";
-                                        if (checkGaku - decimal.Parse(yahooItems.price_zeikomi) > 0)
+                                        string feeText = "-";
+                                        if (netPrice - decimal.Parse(yahooItem.price_zeikomi) > 0)
                                         {
-                                            result11 = (referralFeeAmount + fbaFeeAmount).ToString().Split('.')[0] + "円";
+                                            feeText = (referralFeeAmount + fbaFeeAmount).ToString().Split('.')[0] + "円";
                                         }
-                                        string result12 = kingaku.ToString().Split('.')[0] + "円";
+                                        string profitText = profit.ToString().Split('.')[0] + "円";
                                         // Unranked items get 0 in the numeric rank column. The
                                         // rank filter excludes 0 explicitly.
-                                        decimal result13 = 0;
+                                        decimal rank = 0;
                                         if (res.Body.Payload.Summary.SalesRankings != null)
                                         {
-                                            result13 = res.Body.Payload.Summary.SalesRankings[0].Rank;
+                                            rank = res.Body.Payload.Summary.SalesRankings[0].Rank;
                                         }
                                         string productCategoryId = string.Empty;
                                         if (res.Body.Payload.Summary.SalesRankings != null)
                                         {
                                             productCategoryId = res.Body.Payload.Summary.SalesRankings[0].ProductCategoryId;
                                         }
-                                        string result14 = string.Empty;
+                                        string amazonCategory = string.Empty;
                                         // Maps the ranking category to the same labels as the
                                         // category filter combo box. Unknown IDs give an empty
                                         // string and never match that filter.
                                         switch (productCategoryId)
                                         {
-                                            case "book_display_on_website": result14 = "本"; break;
-                                            case "english_book_display_on_website": result14 = "本"; break;
-                                            case "music_display_on_website": result14 = "ミュージック"; break;
-                                            case "dvd_display_on_website": result14 = "DVD"; break;
-                                            case "video_games_display_on_website": result14 = "TVゲーム"; break;
-                                            case "software_display_on_website": result14 = "PCソフト"; break;
-                                            case "hobby_display_on_website": result14 = "おもちゃホビー"; break;
-                                            case "toy_display_on_website": result14 = "おもちゃホビー"; break;
-                                            case "ce_display_on_website": result14 = "カメラ・AV機器・携帯電話"; break;
-                                            case "pc_display_on_website": result14 = "パソコン周辺機器"; break;
-                                            case "kitchen_display_on_website": result14 = "家電 / 非家電"; break;
-                                            case "musical_instruments_display_on_website": result14 = "楽器"; break;
-                                            case "office_product_display_on_website": result14 = "文房具・オフィス用品"; break;
-                                            case "home_improvement_display_on_website": result14 = "DIY工具"; break;
-                                            case "automotive_display_on_website": result14 = "カー＆バイク用品"; break;
-                                            case "sports_display_on_website": result14 = "スポーツ"; break;
-                                            case "biss_basic_display_on_website": result14 = "産業研究開発用品"; break;
-                                            case "apparel_display_on_website": result14 = "アパレル"; break;
-                                            case "shoes_display_on_website": result14 = "シューズ＆バッグ"; break;
-                                            case "jewelry_display_on_website": result14 = "ジュエリー"; break;
-                                            case "watch_display_on_website": result14 = "腕時計"; break;
-                                            case "pet_products_display_on_website": result14 = "ペット用品"; break;
-                                            case "baby_product_display_on_website": result14 = "ベビー・マタニティ用品"; break;
-                                            case "health_and_beauty_display_on_website": result14 = "ドラッグストア"; break;
-                                            case "beauty_display_on_website": result14 = "ビューティ"; break;
-                                            case "grocery_display_on_website": result14 = "食品・飲料・お酒"; break;
+                                            case "book_display_on_website": amazonCategory = "本"; break;
+                                            case "english_book_display_on_website": amazonCategory = "本"; break;
+                                            case "music_display_on_website": amazonCategory = "ミュージック"; break;
+                                            case "dvd_display_on_website": amazonCategory = "DVD"; break;
+                                            case "video_games_display_on_website": amazonCategory = "TVゲーム"; break;
+                                            case "software_display_on_website": amazonCategory = "PCソフト"; break;
+                                            case "hobby_display_on_website": amazonCategory = "おもちゃホビー"; break;
+                                            case "toy_display_on_website": amazonCategory = "おもちゃホビー"; break;
+                                            case "ce_display_on_website": amazonCategory = "カメラ・AV機器・携帯電話"; break;
+                                            case "pc_display_on_website": amazonCategory = "パソコン周辺機器"; break;
+                                            case "kitchen_display_on_website": amazonCategory = "家電 / 非家電"; break;
+                                            case "musical_instruments_display_on_website": amazonCategory = "楽器"; break;
+                                            case "office_product_display_on_website": amazonCategory = "文房具・オフィス用品"; break;
+                                            case "home_improvement_display_on_website": amazonCategory = "DIY工具"; break;
+                                            case "automotive_display_on_website": amazonCategory = "カー＆バイク用品"; break;
+                                            case "sports_display_on_website": amazonCategory = "スポーツ"; break;
+                                            case "biss_basic_display_on_website": amazonCategory = "産業研究開発用品"; break;
+                                            case "apparel_display_on_website": amazonCategory = "アパレル"; break;
+                                            case "shoes_display_on_website": amazonCategory = "シューズ＆バッグ"; break;
+                                            case "jewelry_display_on_website": amazonCategory = "ジュエリー"; break;
+                                            case "watch_display_on_website": amazonCategory = "腕時計"; break;
+                                            case "pet_products_display_on_website": amazonCategory = "ペット用品"; break;
+                                            case "baby_product_display_on_website": amazonCategory = "ベビー・マタニティ用品"; break;
+                                            case "health_and_beauty_display_on_website": amazonCategory = "ドラッグストア"; break;
+                                            case "beauty_display_on_website": amazonCategory = "ビューティ"; break;
+                                            case "grocery_display_on_website": amazonCategory = "食品・飲料・お酒"; break;
                                         }
 
                                         // Column order is relied on by index in both CSV exports
@@ -1074,25 +1074,25 @@ namespace ヤフマルZ
                                         // "\r\n", which the exports and the filter split them on.
                                         this.table.Rows.Add(
                                             janCode + "\r\n" + asin,
-                                            itemInfos.Attributes.ItemName[0].Value,
-                                            yahooItems.price_zeikomi + "円" + "\r\n" + yahooItems.price_zeinuki + "円",
-                                            result1 + "\r\n" + result2,
-                                            yahooItems.shipping,
-                                            yahooItems.point + "\r\n" + result4,
-                                            result5,
-                                            yahooItems.stock,
-                                            yahooItems.condition,
+                                            catalogItem.Attributes.ItemName[0].Value,
+                                            yahooItem.price_zeikomi + "円" + "\r\n" + yahooItem.price_zeinuki + "円",
+                                            priceText + "\r\n" + shippingPriceText,
+                                            yahooItem.shipping,
+                                            yahooItem.point + "\r\n" + pointText,
+                                            offerText,
+                                            yahooItem.stock,
+                                            yahooItem.condition,
                                             size,
-                                            result6,
-                                            result14,
-                                            result11,
-                                            result12,
-                                            Math.Round(rieki, 0, MidpointRounding.AwayFromZero).ToString() + "%",
-                                            yahooItems.url,
-                                            totalPost,
-                                            result13,
-                                            kingaku,
-                                            rieki);
+                                            rankText,
+                                            amazonCategory,
+                                            feeText,
+                                            profitText,
+                                            Math.Round(profitRate, 0, MidpointRounding.AwayFromZero).ToString() + "%",
+                                            yahooItem.url,
+                                            newOfferCount,
+                                            rank,
+                                            profit,
+                                            profitRate);
                                         // Rebinds on every row so the grid shows results as they
                                         // arrive. The widths are reset because rebinding
                                         // regenerates the columns.
@@ -1115,28 +1115,28 @@ namespace ヤフマルZ
                                         // which assumes grid rows follow table insertion order.
                                         if (itemCnt == 0)
                                         {
-                                            DataGridViewLinkColumn amazonPage = new DataGridViewLinkColumn();
-                                            amazonPage.Name = "AmaozonページURL";
-                                            amazonPage.UseColumnTextForLinkValue = false;
-                                            this.dataGridView1.Columns.Add(amazonPage);
-                                            amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
-                                            amazonPage.TrackVisitedState = true;
-                                            amazonPage = new DataGridViewLinkColumn();
-                                            amazonPage.Name = "Keepa";
-                                            amazonPage.UseColumnTextForLinkValue = false;
-                                            this.dataGridView1.Columns.Add(amazonPage);
-                                            amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
-                                            amazonPage.TrackVisitedState = true;
-                                            amazonPage = new DataGridViewLinkColumn();
-                                            amazonPage.Name = "ヤフショ商品URL";
-                                            amazonPage.UseColumnTextForLinkValue = false;
-                                            this.dataGridView1.Columns.Add(amazonPage);
-                                            amazonPage.LinkBehavior = LinkBehavior.HoverUnderline;
-                                            amazonPage.TrackVisitedState = true;
+                                            DataGridViewLinkColumn linkColumn = new DataGridViewLinkColumn();
+                                            linkColumn.Name = "AmaozonページURL";
+                                            linkColumn.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(linkColumn);
+                                            linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
+                                            linkColumn.TrackVisitedState = true;
+                                            linkColumn = new DataGridViewLinkColumn();
+                                            linkColumn.Name = "Keepa";
+                                            linkColumn.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(linkColumn);
+                                            linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
+                                            linkColumn.TrackVisitedState = true;
+                                            linkColumn = new DataGridViewLinkColumn();
+                                            linkColumn.Name = "ヤフショ商品URL";
+                                            linkColumn.UseColumnTextForLinkValue = false;
+                                            this.dataGridView1.Columns.Add(linkColumn);
+                                            linkColumn.LinkBehavior = LinkBehavior.HoverUnderline;
+                                            linkColumn.TrackVisitedState = true;
                                         }
                                         this.dataGridView1.Rows[itemCnt].Cells["AmaozonページURL"].Value = "https://www.amazon.co.jp/gp/product/" + asin;
                                         this.dataGridView1.Rows[itemCnt].Cells["Keepa"].Value = "https://keepa.com/#!product/5-" + asin;
-                                        this.dataGridView1.Rows[itemCnt].Cells["ヤフショ商品URL"].Value = yahooItems.url;
+                                        this.dataGridView1.Rows[itemCnt].Cells["ヤフショ商品URL"].Value = yahooItem.url;
                                         // The hidden int columns exist only for the RowFilter
                                         // comparisons.
                                         this.dataGridView1.Columns["保持用ヤフショURL"].Visible = false;
@@ -1168,11 +1168,11 @@ namespace ヤフマルZ
                             }
                         }
                         // The page at 951 is the last one fetched per category.
-                        if (itemCount == 951)
+                        if (start == 951)
                         {
                             break;
                         }
-                        offsets++;
+                        page++;
 
                     }
                     System.Windows.Forms.Application.DoEvents();
