@@ -73,7 +73,6 @@ namespace ヤフマルZ
             this.cmb_Condition.Items.Add("");
             this.cmb_Condition.Items.Add("新品");
             this.cmb_Condition.Items.Add("中古");
-            string[] categoryList1 = this.txt_CategoryList1.Text.Split(new string[] { Environment.NewLine }, StringSplitOptions.None);
             this.cmb_CategoryLevel.Items.Add("1階層");
             this.cmb_CategoryLevel.Items.Add("2階層");
             this.cmb_CategoryLevel.Items.Add("3階層");
@@ -190,10 +189,9 @@ namespace ヤフマルZ
             this.cmb_CategoryLevel.Enabled = false;
             this.radioButton1.Enabled = false;
             this.radioButton2.Enabled = false;
-            DateTime startTime = new DateTime();
-            DateTime nowDate = new DateTime();
+            DateTime nowDate;
             //処理開始時刻を記録する
-            startTime = System.DateTime.Now;
+            DateTime startTime = System.DateTime.Now;
             // Mono's grid keeps its first scrolled column across Columns.Clear() and then paints
             // columns that are gone; moving the current cell to the first column scrolls back.
             if (this.dataGridView1.Rows.Count > 0)
@@ -228,8 +226,6 @@ namespace ヤフマルZ
             this.table.Rows.Clear();
             // The marketplace ID sent with every SP-API request in this run.
             string amazonMarket = "A1VC38T7YXB528";
-            string clientId = txt_SpApiKey.Text.Trim();
-            string clientSecret = string.Empty;
             // Set when the run reaches its end, so that a run ended by an error is not reported
             // as completed.
             bool finished = false;
@@ -388,7 +384,7 @@ namespace ヤフマルZ
                             }
                             throw;
                         }
-                        CYahooAPI itemResponse = new CYahooAPI();
+                        CYahooAPI itemResponse;
                         DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(CYahooAPI));
 
                         // Deserializationを行います。
@@ -408,7 +404,6 @@ namespace ヤフマルZ
                         }
 
                         List<string> searchJanCodeList = new List<string>();
-                        int janCodeCnt = 0;
                         List<List<string>> janCodeBatches = new List<List<string>>();
 
                         foreach (CYahooAPI.Item cItem in itemResponse.hits)
@@ -542,7 +537,6 @@ namespace ヤフマルZ
                                         janCodeBatches.Add(searchJanCodeList);
                                         searchJanCodeList = new List<string>();
                                     }
-                                    janCodeCnt++;
                                     if (canceled)
                                     {
                                         nowDate = System.DateTime.Now;
@@ -608,7 +602,7 @@ namespace ヤフマルZ
                                         throttled++;
                                         // The wait grows by 1 ms per retry: 3001, 3002 ... ms.
                                         // After 15 throttled retries the whole run ends.
-                                        System.Threading.Thread.Sleep((throttled + 3000));
+                                        System.Threading.Thread.Sleep(throttled + 3000);
                                         if (throttled > 15)
                                         {
                                             MessageBox.Show("Amazon-SPAPIアクセスオーバーエラー");
@@ -721,7 +715,7 @@ namespace ヤフマルZ
 
                             //価格情報格納用
                             throttled = 0;
-                            GetItemOffersRequest offersRequest = new GetItemOffersRequest();
+                            GetItemOffersRequest offersRequest;
                             string theJson;
                             do
                             {
@@ -755,7 +749,7 @@ namespace ヤフマルZ
                                 else if (content.Contains("QuotaExceeded"))
                                 {
                                     throttled++;
-                                    System.Threading.Thread.Sleep((throttled + 3000));
+                                    System.Threading.Thread.Sleep(throttled + 3000);
                                     continue;
                                 }
                                 else break;
@@ -816,12 +810,11 @@ namespace ヤフマルZ
                                             continue;
                                         }
                                         CYahooItemInfo yahooItem = this.yahooItemKeyValues[janCode];
-                                        long Lprice = 0;
                                         // Titles containing 個, セット, ×, x or X are skipped, so
                                         // multi-pack listings are left out. Note that a lowercase
                                         // x in any word also matches.
                                         if (catalogItem.Attributes.ItemName[0].Value.Contains("個") || catalogItem.Attributes.ItemName[0].Value.Contains("セット") || catalogItem.Attributes.ItemName[0].Value.Contains("×") || catalogItem.Attributes.ItemName[0].Value.Contains("x") || catalogItem.Attributes.ItemName[0].Value.Contains("X")) continue;
-                                        Lprice = res.Body.Payload.Summary.BuyBoxPrices[0].ListingPrice.Amount;
+                                        long Lprice = res.Body.Payload.Summary.BuyBoxPrices[0].ListingPrice.Amount;
                                         string size = string.Empty;
                                         // Tiers are checked in order, and the first match wins.
                                         // Example: 20×15×1.5 at 0.2 is 小型商品, and 30×20×10 (sum 60,
@@ -887,7 +880,7 @@ namespace ヤフマルZ
                                             }
                                         }
                                         throttled = 0;
-                                        GetMyFeesEstimateRequest feesInfo = new GetMyFeesEstimateRequest();
+                                        GetMyFeesEstimateRequest feesInfo;
                                         do
                                         {
                                             // The fee estimate uses the buy-box price and
@@ -920,7 +913,7 @@ namespace ヤフマルZ
                                             else if (content.Contains("QuotaExceeded"))
                                             {
                                                 throttled++;
-                                                System.Threading.Thread.Sleep((throttled + 3000));
+                                                System.Threading.Thread.Sleep(throttled + 3000);
                                                 continue;
                                             }
                                             else break;
@@ -960,7 +953,7 @@ namespace ヤフマルZ
                                             point = res.Body.Payload.Summary.BuyBoxPrices[0].Points.PointsNumber;
                                         }
 
-                                        decimal profit = 0;
+                                        decimal profit;
                                         // Amazon net = buy-box price minus the integer part of the
                                         // points. Example: 3000 with 30 points gives 2970.
                                         decimal netPrice = Lprice - decimal.Parse(point.ToString().Split('.')[0]);
@@ -1006,7 +999,7 @@ namespace ヤフマルZ
                                         string shippingPriceText = res.Body.Payload.Summary.BuyBoxPrices[0].Shipping.Amount.ToString().Split('.')[0] + "円";
                                         string pointText = point.ToString().Split('.')[0];
                                         string offerText = newOfferCount.ToString() + "人";
-                                        string rankText = string.Empty;
+                                        string rankText;
                                         if (res.Body.Payload.Summary.SalesRankings == null)
                                         {
                                             rankText = "ランキング外";
@@ -1162,7 +1155,6 @@ namespace ヤフマルZ
                                     }
                                     catch (Exception)
                                     {
-                                        ;
                                     }
                                 }
                             }
@@ -1317,7 +1309,6 @@ namespace ヤフマルZ
             }
 
             StringBuilder sb = new StringBuilder();
-            List<string> janlist = new List<string>();
             //見出し行を入力
             sb.Append("ASIN,");
             sb.AppendLine("JAN");

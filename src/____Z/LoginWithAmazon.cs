@@ -40,7 +40,7 @@ namespace ヤフマルZ
             // sent.
             restRequest = signerLWA.Sign(restRequest);
 
-            return (restClient.Execute(restRequest));
+            return restClient.Execute(restRequest);
         }
     }
 }
