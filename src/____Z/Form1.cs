@@ -628,13 +628,13 @@ namespace ヤフマルZ
                             }
                             if (catalogFailed) continue;
 
-                            GetCatalogItemsResponse catalogresponse = JsonConvert.DeserializeObject<GetCatalogItemsResponse>(content);
-                            if (catalogresponse == null)
+                            GetCatalogItemsResponse catalogResponse = JsonConvert.DeserializeObject<GetCatalogItemsResponse>(content);
+                            if (catalogResponse == null)
                             {
                                 System.Threading.Thread.Sleep(3000);
                                 continue;
                             }
-                            if (catalogresponse.Items.Count == 0)
+                            if (catalogResponse.Items.Count == 0)
                             {
                                 System.Threading.Thread.Sleep(3000);
                                 continue;
@@ -642,7 +642,7 @@ namespace ヤフマルZ
                             Dictionary<string, GetCatalogItemsResponse.items> amazonCatalogItemInfo = new Dictionary<string, GetCatalogItemsResponse.items>();
                             Dictionary<string, CSizeInfo> sizeInfo = new Dictionary<string, CSizeInfo>();
                             List<string> asinKeys = new List<string>();
-                            foreach (GetCatalogItemsResponse.items catalogItem in catalogresponse.Items)
+                            foreach (GetCatalogItemsResponse.items catalogItem in catalogResponse.Items)
                             {
                                 double height = 0;
                                 double width = 0;
